@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 namespace PrinterControl
 {
@@ -782,6 +783,258 @@ namespace PrinterControl
             RemoveErrorShow();
             // Reset only after every step above has completed.
             IsLoad = false;
+        }
+
+        /// <summary>
+        /// 入力チェック。エラーがある時 false を返し、該当するエラー表示とタブを出す。
+        /// </summary>
+        private bool InputCheck()
+        {
+            bool bInputCheck = true;
+            string number = "^[0-9]{1,9}$";
+            string address = @"^[0-9]{1,3}(\.[0-9]{1,3}){3}$";
+            string hex = "^[0-9A-Fa-f]*$";
+            //WlanSetting
+            bInputCheck &= ShowInputMiss(Check.isOneByteChar(SSIDtextBox.Text), warningSSIDlabel, ref InputMissOnWLanSettingTab);
+            bInputCheck &= ShowInputMiss(Check.isOneByteChar(passTextBox.Text), WorningPasslabel, ref InputMissOnWLanSettingTab);
+            bInputCheck &= ShowInputMiss(Regex.IsMatch(WPSpinTextBox.Text, "^[0-9]*$"), WarningWPSPinlabel, ref InputMissOnWLanSettingTab);
+            bInputCheck &= ShowInputMiss(Regex.IsMatch(WPSbssidTextBox.Text, "^[0-9A-Fa-f]{2}(:[0-9A-Fa-f]{2}){5}$"), WarningBssidlabel, ref InputMissOnWLanSettingTab);
+            bInputCheck &= ShowInputMiss(Check.isOneByteChar(APmodePasswordmetroTextBox.Text), APmodePasswordlabel, ref InputMissOnWLanSettingTab);
+            //IPandOptions
+            bInputCheck &= ShowInputMiss(Regex.IsMatch(FixedIPTextBox.Text, address), IPErrorlabel, ref InputMissOnIPandOptionTab);
+            bInputCheck &= ShowInputMiss(Regex.IsMatch(SubNetMaskTextBox.Text, address), SubnetErrorlabel, ref InputMissOnIPandOptionTab);
+            bInputCheck &= ShowInputMiss(Regex.IsMatch(gatewayTextBox.Text, address), GateWayErrorlabel, ref InputMissOnIPandOptionTab);
+            bInputCheck &= ShowInputMiss(Check.isOneByteChar(ClientConectServerTextBox.Text), ServerErrorlabel, ref InputMissOnIPandOptionTab);
+            bInputCheck &= ShowInputMiss(Regex.IsMatch(PortNumberTextBox.Text, number), PortErrorlabel, ref InputMissOnIPandOptionTab);
+            bInputCheck &= ShowInputMiss(Regex.IsMatch(DeciceNumberTextBox.Text, number), DeviceErrorlabel, ref InputMissOnIPandOptionTab);
+            bInputCheck &= ShowInputMiss(Regex.IsMatch(ReserveTextBox.Text, number), ReserveErrorlabel, ref InputMissOnIPandOptionTab);
+            //Bluetooth
+            bInputCheck &= ShowInputMiss(Regex.IsMatch(TargetBluetoothAddressTextBox.Text, hex), ErrorBTAddresslabel, ref InputMissOnBluetoothTab);
+            bInputCheck &= ShowInputMiss(Regex.IsMatch(TArgetBluetoothLinkKeyTextBox.Text, hex) && Regex.IsMatch(TargetBluetoothKeytypeTextBox.Text, number), ErrorLinkKeylabel, ref InputMissOnBluetoothTab);
+            bInputCheck &= ShowInputMiss(Check.isOneByteChar(BluetoothPINCODETextBox.Text), ErrorPINCODElabel, ref InputMissOnBluetoothTab);
+
+            InputMissTabActive();
+            return bInputCheck;
+        }
+
+        private bool ShowInputMiss(bool ok, Label errorLabel, ref bool inputMissOnTab)
+        {
+            errorLabel.Visible = !ok;
+            if (!ok)
+            {
+                inputMissOnTab = true;
+            }
+            return ok;
+        }
+
+        private void InputMissTabActive()
+        {
+            if (InputMissOnBluetoothTab)
+            {
+                NetworkSettingmetroTabControl.SelectedTab = BluetoothtabPage;
+            }
+            if (InputMissOnIPandOptionTab)
+            {
+                NetworkSettingmetroTabControl.SelectedTab = IPandOptionstabPage;
+            }
+            if (InputMissOnWLanSettingTab)
+            {
+                NetworkSettingmetroTabControl.SelectedTab = WlanSettingtabPage;
+            }
+            InputMissOnWLanSettingTab = false;
+            InputMissOnIPandOptionTab = false;
+            InputMissOnBluetoothTab = false;
+        }
+
+        private void RemoveErrorShow()
+        {
+            warningSSIDlabel.Visible = false;
+            WorningPasslabel.Visible = false;
+            WarningWPSPinlabel.Visible = false;
+            WarningBssidlabel.Visible = false;
+            APmodePasswordlabel.Visible = false;
+            IPErrorlabel.Visible = false;
+            SubnetErrorlabel.Visible = false;
+            GateWayErrorlabel.Visible = false;
+            ServerErrorlabel.Visible = false;
+            PortErrorlabel.Visible = false;
+            DeviceErrorlabel.Visible = false;
+            ReserveErrorlabel.Visible = false;
+            ErrorBTAddresslabel.Visible = false;
+            ErrorLinkKeylabel.Visible = false;
+            ErrorPINCODElabel.Visible = false;
+        }
+
+        /// <summary>
+        /// IPアドレス、サブネットマスク、ゲートウェイのどれかが0～255の範囲外の時 true を返す。
+        /// </summary>
+        private bool IPSettingInputCheck()
+        {
+            int[] values = { SettingTerminal.IPAddress1, SettingTerminal.IPAddress2, SettingTerminal.IPAddress3, SettingTerminal.IPAddress4,
+                             SettingTerminal.SubnetMask1, SettingTerminal.SubnetMask2, SettingTerminal.SubnetMask3, SettingTerminal.SubnetMask4,
+                             SettingTerminal.GateWay1, SettingTerminal.GateWay2, SettingTerminal.GateWay3, SettingTerminal.GateWay4 };
+            foreach (int value in values)
+            {
+                if (value < 0 || value > 255)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// DHCP有効時は読み取り専用の取得値を固定IPの入力枠の位置に、無効時は固定IPの入力枠を表示する。
+        /// 読み込み中でなければ確認し、「いいえ」なら元に戻す。
+        /// </summary>
+        private void DHCPSwitching(bool isDHCP)
+        {
+            if (!IsLoad && !WarningSettingChange(isDHCP ? 4 : 5))
+            {
+                IsLoad = true;
+                DHCPmetroToggle.Checked = !isDHCP;
+                IsLoad = false;
+                return;
+            }
+            foreach (Control c in new Control[] { IPlabel, FixedIPTextBox, SubnetMusklabel, SubNetMaskTextBox, gatewaylabel, gatewayTextBox, IPversionlabel, IPAddressVersionComboBox1 })
+            {
+                c.Visible = !isDHCP;
+            }
+            foreach (Control c in new Control[] { DHCPIPlabel, DHCPIPmetroTextBox, DHCPSubnetMasklabel, DHCPSubnetMaskmetroTextBox, DHCPGateWaylabel, DHCPGateWaymetroTextBox,
+                                                  DHCPIPVerlabel, DHCPIPVerValuelabel, DHCPPortlabel, DHCPPortmetroTextBox, DHCPIPv6label, DHCPIPv6metroTextBox, DHCPMAClabel, DHCPMACmetroTextBox })
+            {
+                c.Visible = isDHCP;
+            }
+            if (isDHCP)
+            {
+                IPErrorlabel.Visible = false;
+                SubnetErrorlabel.Visible = false;
+                GateWayErrorlabel.Visible = false;
+            }
+            else
+            {
+                DHCPWlanmodelabel.Visible = false;
+                DHCPWlanmodeValuelabel.Visible = false;
+            }
+            DHCPIPlabel.Location = IPlabelLocation;
+            DHCPIPmetroTextBox.Location = FixedIPTextBoxLocation;
+            DHCPSubnetMasklabel.Location = SubnetMusklabelLocation;
+            DHCPSubnetMaskmetroTextBox.Location = SubNetMaskTextBoxLocation;
+            DHCPGateWaylabel.Location = gatewaylabelLocation;
+            DHCPGateWaymetroTextBox.Location = gatewayTextBoxLocation;
+            DHCPIPVerlabel.Location = IPversionlabelLocation;
+            DHCPIPVerValuelabel.Location = IPAddressVersionComboBox1Location;
+            DHCPPortlabel.Location = DHCPPortlabelLocation;
+            DHCPPortmetroTextBox.Location = DHCPPortmetroTextBoxLocation;
+            DHCPIPv6label.Location = DHCPIPv6labelLocation;
+            DHCPIPv6metroTextBox.Location = DHCPIPv6metroTextBoxLocation;
+            DHCPMAClabel.Location = DHCPMAClabelLocation;
+            DHCPMACmetroTextBox.Location = DHCPMACmetroTextBoxLocation;
+        }
+
+        /// <summary>
+        /// 接続モード(0:Bluetooth 1:アクセスポイント 2:ステーション)によって無線LANタブの項目を切り替える。
+        /// アクセスポイントモードの項目はSSIDとセキュリティの種類の位置に詰める。
+        /// </summary>
+        private void ChangeUIByConnectMode(int mode)
+        {
+            bool ap = mode == 1;
+            bool station = mode == 2;
+            foreach (Control c in new Control[] { labelSSID, SSIDtextBox, Encryptionlabel, EncryptionComboBox1, Cipherlabel, CipherComboBox1, Passlabel, passTextBox,
+                                                  WPSlabel, WPSSplitlabel, WPSConfiglabel, WPSConfigComboBox1, WPSpinlabel, WPSpinTextBox, WPSbssidlabel, WPSbssidTextBox })
+            {
+                c.Visible = station;
+            }
+            foreach (Control c in new Control[] { APmodePasslabel, APmodePasswordmetroTextBox, APmodelabel, APmodeFrequencyComboBox1 })
+            {
+                c.Visible = ap;
+            }
+            if (!station)
+            {
+                warningSSIDlabel.Visible = false;
+                WorningPasslabel.Visible = false;
+                WarningWPSPinlabel.Visible = false;
+                WarningBssidlabel.Visible = false;
+            }
+            if (!ap)
+            {
+                APmodePasswordlabel.Visible = false;
+            }
+            EncryptionWarningpanel.Visible = station && EncryptionComboBox1.SelectedIndex == 0;
+            EncryptionWarningpanel.Location = EncryptionWarningpanelLocation;
+            APmodePasslabel.Location = ap ? new Point(APmodePasslabelLocation.X, labelSSIDLocation.Y) : APmodePasslabelLocation;
+            APmodePasswordlabel.Location = ap ? new Point(APmodePasswordlabelLocation.X, warningSSIDlabelLocation.Y) : APmodePasswordlabelLocation;
+            APmodePasswordmetroTextBox.Location = ap ? SSIDtextBoxLocation : APmodePasswordmetroTextBoxLocation;
+            APmodelabel.Location = ap ? EncryptionlabelLocation : APmodelabelLocation;
+            APmodeFrequencyComboBox1.Location = ap ? EncryptionComboBox1Location : APmodeFrequencyComboBox1Location;
+        }
+
+        private void WLANINFRadioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            ConnectModeChanged(WLANINFRadioButton1, 3, 2);
+        }
+
+        private void WLANAPRadioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            ConnectModeChanged(WLANAPRadioButton1, 2, 1);
+        }
+
+        private void BluetoothRadioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            ConnectModeChanged(BluetoothRadioButton1, 1, 0);
+        }
+
+        /// <summary>
+        /// 選択された接続モードを確認してから表示する。「いいえ」なら読み込んだ接続モードに戻す。
+        /// </summary>
+        private void ConnectModeChanged(RadioButton button, int warning, int mode)
+        {
+            if (!button.Checked)
+            {
+                return;
+            }
+            if (!IsLoad && !WarningSettingChange(warning))
+            {
+                IsLoad = true;
+                button.Checked = false;
+                switch (Terminal.ConnectMode)
+                {
+                    case 1:
+                        BluetoothRadioButton1.Checked = true;
+                        break;
+                    case 2:
+                        WLANAPRadioButton1.Checked = true;
+                        break;
+                    case 3:
+                        WLANINFRadioButton1.Checked = true;
+                        break;
+                }
+                IsLoad = false;
+                mode = Terminal.ConnectMode - 1;
+            }
+            ChangeUIByConnectMode(mode);
+        }
+
+        private void EncryptionComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            PassToUI();
+            // WPA(インデックス0)は安全性の低いセキュリティなので警告を表示する
+            EncryptionWarningpanel.Visible = WLANINFRadioButton1.Checked && EncryptionComboBox1.SelectedIndex == 0;
+        }
+
+        private void NetworkSettingmetroTabControl_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            selectedTabIndex = NetworkSettingmetroTabControl.SelectedIndex;
+        }
+
+        private void BluetoothtabPage_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void TArgetBluetoothLinkKeyTextBox_Click(object sender, EventArgs e)
+        {
+
         }
 
         /// <summary>

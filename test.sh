@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Builds both programs, the stand-ins and the tests, then runs every test.
+# Installs the Debian packages it needs when they are missing.
+set -euo pipefail
+cd "$(dirname "$0")"
+need=()
+for p in mono-complete xvfb xauth; do
+    dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
+done
+if [ ${#need[@]} -gt 0 ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+fi
+dotnet build Printers.slnx -nologo -v q
+export MONO_IOMAP=all
+xvfb-run -a dotnet test Printers.slnx --no-build -nologo
