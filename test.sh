@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 need=()
-for p in mono-complete xvfb xauth; do
+for p in mono-complete xvfb xauth socat gcc; do
     dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
 done
 if [ ${#need[@]} -gt 0 ]; then
@@ -12,5 +12,6 @@ if [ ${#need[@]} -gt 0 ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
 fi
 dotnet build Printers.slnx -nologo -v q
+gcc -shared -fPIC -O2 -o stubs/printer/libptyioctl.so stubs/printer/ptyioctl.c -ldl
 export MONO_IOMAP=all
 xvfb-run -a dotnet test Printers.slnx --no-build -nologo
