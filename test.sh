@@ -1,17 +1,7 @@
 #!/usr/bin/env bash
-# Builds both programs, the stand-ins and the tests, then runs every test.
-# Installs the Debian packages it needs when they are missing.
+# Builds everything (build.sh), then runs every test under xvfb-run -a on the stand-ins
+# (stubs/stand-ins.sh, which sets MONO_IOMAP=all).
 set -euo pipefail
 cd "$(dirname "$0")"
-need=()
-for p in mono-complete xvfb xauth socat gcc; do
-    dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
-done
-if [ ${#need[@]} -gt 0 ]; then
-    apt-get update -qq
-    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
-fi
-dotnet build Printers.slnx -nologo -v q
-gcc -shared -fPIC -O2 -o stubs/printer/libptyioctl.so stubs/printer/ptyioctl.c -ldl
-export MONO_IOMAP=all
-xvfb-run -a dotnet test Printers.slnx --no-build -nologo
+./build.sh
+stubs/stand-ins.sh tests/bin/Debug/net48 xvfb-run -a dotnet test "$PWD/Printers.slnx" --no-build -nologo

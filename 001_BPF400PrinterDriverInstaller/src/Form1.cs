@@ -591,7 +591,7 @@ namespace BP_F400_PrinterDriver_Installer
                 case 2:
                     //デバイスを修復する場合
                     actionSelect1.Visible = false;
-                    installSelect.Visible = true;
+                    printerSelect1.Visible = true;
                     installSelect.InstallgroupBox.Text = "修復するデバイスの接続方法を選択してください";
                     ChangeFix();
                     break;
