@@ -11,5 +11,6 @@ if [ ${#need[@]} -gt 0 ]; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
 fi
-dotnet build Printers.slnx -nologo -v q
 gcc -shared -fPIC -O2 -o stubs/printer/libptyioctl.so stubs/printer/ptyioctl.c -ldl
+gcc -shared -fPIC -O2 -o stubs/kernel32/libkernel32.so stubs/kernel32/kernel32.c
+dotnet build Printers.slnx -nologo -v q

@@ -82,5 +82,64 @@ namespace Tests
             Assert.False(Field<Label>(page, "SubnetErrorlabel").Visible);
             form.Close();
         }
+    
+        [Fact]
+        public void EachDecoderReadsWhatItsEncoderWrote()
+        {
+            TerminalSetData set = new TerminalSetData();
+            TarminalGetData get = new TarminalGetData();
+            get.ConvertTerminalSettingReadoutforUserReadWrite(set.ConvertByteTerminalSettingforUserReadWrite("1234", 30, 60, "1", 0, 5, 0));
+            Assert.Equal(new object[] { "1234", 30, 60, "1", 5 }, new object[] { get.PINcode.TrimEnd('\0'), (int)get.AutoPowerOFF, (int)get.PrinterPowerOFF, get.SecurityMode, (int)get.LengthCorrecton });
+
+            get.ConvertTerminalSettingReadoutforAdministratorWrite(set.ConvertbyteTerminalSettingforAdministratorWrite("XYZ-98765", 0));
+            Assert.Equal("XYZ-98765", get.SerialNumber);
+
+            get.ConvertTerminalSettingReadoutforWlanReadWrite(set.ConvertTerminalSettingforWlanReadWrite("Office", "wpa2\0\0\0\0\0\0\0\0", "aes\0\0\0\0\0\0\0\0\0", "passphrase", "pin\0", "12345670", new byte[] { 1, 2, 3, 4, 5, 6, 0, 0 }, 2437, 0, 1, 70, 60, 3, 0));
+            Assert.Equal(new object[] { "Office", "wpa2", "passphrase", "12345670", 2437, 70, 60, 3 },
+                new object[] { get.SSID.TrimEnd('\0'), get.Encryption.TrimEnd('\0'), get.Pass.TrimEnd('\0'), get.WPSpin.TrimEnd('\0'), (int)get.APModeFrequency, (int)get.RomingThreshold, (int)get.ScanThreshold, (int)get.APConnect });
+            Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6 }, get.WPSbssid.Take(6));
+
+            get.ConvertTerminalSettingReadoutforIPAddressReadWrite48Byte(set.ConvertTerminalSettingforIPAddressReadWrite48Byte("appass12", 9100, 7, 1, 0, 0, 3));
+            Assert.Equal(new object[] { "appass12", 9100, 7, 1, 3 }, new object[] { get.APmodePassword.TrimEnd('\0'), (int)get.PortNum, (int)get.DeviceNum, (int)get.DHCPEnable, (int)get.ConnectMode });
+
+            byte[] uuid = Enumerable.Range(1, 16).Select(i => (byte)i).ToArray();
+            get.ConvertAirPrint(set.ConvertTerminalSettingAirPrint("Printer", "host", uuid));
+            Assert.Equal(new object[] { "Printer", "host" }, new object[] { get.DeviceName.TrimEnd('\0'), get.HostName.TrimEnd('\0') });
+            Assert.Equal(uuid, get.UUID);
+
+            get.ConvertSSL(set.ConvertSSL(1, 0, 1, 0, "pos", "35.6", "139.7"));
+            Assert.Equal(new object[] { 1, 0, 1, "35.6", "139.7" }, new object[] { (int)get.SSLVaild, (int)get.SSLSelfProof, (int)get.AutoIP, get.SSLLatitude.TrimEnd('\0'), get.SSLLongitude.TrimEnd('\0') });
+        }
+
+        [Fact]
+        public void StatusBitsRaiseTheirFlagsAndCodesTheirMessages()
+        {
+            ErrorCode error = new ErrorCode();
+            error.ErrorCodeCheck(0x31);
+            Assert.Equal(new[] { 1, 0, 0, 0, 1, 1, 0, 0 }, new[] { error.LowBattery, error.StartOverHeat, error.OverHeat, error.LbSido, error.CoverOpen, error.Nopaper, error.WaitRePrint, error.BatteryError });
+            error.ErrorCodeCheck(0x80);
+            Assert.Equal(new[] { 0, 0, 1 }, new[] { error.LowBattery, error.Nopaper, error.BatteryError });
+            Assert.Equal("用紙がセットされていません", error.ReturnErrorMessage(-33));
+            Assert.Equal("予期せぬエラーが発生しました", error.ReturnErrorMessage(5));
+        }
+
+        [Fact]
+        public void PasswordIsEncodedWithAFreshIvAndDecodedBack()
+        {
+            AesUtil aes = new AesUtil();
+            string first = aes.Encode("pässword");
+            Assert.NotEqual(first, aes.Encode("pässword"));
+            Assert.Equal("pässword", aes.Decode(first));
+        }
+
+        [Fact]
+        public void HalfWidthCheckCountsShiftJisBytes()
+        {
+            InputCheck check = new InputCheck();
+            Assert.True(check.isOneByteChar("ab1-_"));
+            Assert.True(check.isOneByteChar(""));
+            Assert.False(check.isOneByteChar("aあ"));
+            Assert.False(check.isOneByteChar("ＡＢ"));
+        }
     }
 }

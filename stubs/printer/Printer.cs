@@ -2,7 +2,8 @@
 // protocol (shared/protocol.md) on TCP port 9100 of the address given first on its command line
 // (127.0.0.1 by default); serve-com.sh brings the same port to named COM ports. Its serial number
 // is the second argument (9 characters). Each write stores its payload, the matching read returns
-// it; every other record is zero until written.
+// it; every other record is zero until written, but for the three voltages of the 0x26 record,
+// which start at factory values inside the range the settings tool accepts (1.20 V to 3.30 V).
 //   mono Printer.exe [ADDRESS] [SERIAL]
 using System;
 using System.Collections.Generic;
@@ -56,6 +57,10 @@ class Printer
             records[size.Key] = new byte[size.Value];
         }
         Encoding.ASCII.GetBytes(serial).CopyTo(records[0x24], 0);
+        // paper-sensor light, motor torque and printing torque voltages, in hundredths of a volt
+        BitConverter.GetBytes((ushort)135).CopyTo(records[0x26], 64);
+        BitConverter.GetBytes((ushort)171).CopyTo(records[0x26], 66);
+        BitConverter.GetBytes((ushort)208).CopyTo(records[0x26], 68);
     }
 
     // A request is written in one piece: what arrives until the line has been quiet for 50 ms
@@ -193,7 +198,7 @@ class Printer
             case 0x3F: // sensors with the battery's temperature, capacity and charge
                 return new byte[] { 0x2C, 0x01, 25, 0, 1, 0, 25, 0, 25, 0, 25, 0, 100, 0, 0, 0, 1, 0, 0, 0 };
             case 0xA0: // status: no error bit set
-                return new byte[2];
+                return new byte[1];
             default: // adjustment, LED, test print, transport and the rest
                 return new byte[0];
         }
