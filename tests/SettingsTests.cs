@@ -93,6 +93,18 @@ namespace Tests
             });
         }
 
+        /// <summary>Calls a page's own click handler, as its button does.</summary>
+        public static void Press(object page, string handler)
+        {
+            MethodInfo method = page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
+            method.Invoke(page, method.GetParameters().Length == 1 ? new object[] { EventArgs.Empty } : new object[] { null, EventArgs.Empty });
+        }
+
+        public static T Page<T>(MainForm main, string name)
+        {
+            return PrinterControlTests.Field<T>(main, name);
+        }
+
         public static void EnterPassword(Form passWordForm, string password)
         {
             Control box = PrinterControlTests.Field<Control>(passWordForm, "PasswordmetroTextBox");
@@ -184,6 +196,156 @@ namespace Tests
             ini.GetIsUsePassword();
             Assert.Equal(new object[] { "Service", "newpass", true }, new object[] { ini.Authority, ini.Password, ini.IsUsePasswordBool });
             SettingsRun.WriteIni("User", false);
+        }
+    
+        static void Text(object page, string field, string text)
+        {
+            PrinterControlTests.Field<Control>(page, field).Text = text;
+        }
+
+        [Fact]
+        public void BasicSettingsAreWrittenAndReadBack()
+        {
+            List<string> messages = SettingsRun.MainWindow("Service", main =>
+            {
+                BasicSetting basic = SettingsRun.Page<BasicSetting>(main, "basicSetting1");
+                Text(basic, "BodySerialNumberTextBox", "XYZ98765");
+                Text(basic, "WebSettingToolLoginPasswordmetroTextBox", "web123");
+                PrinterControlTests.Field<ComboBox>(basic, "LengthCorrectioncomboBox").SelectedIndex = 2;
+                SettingsRun.Press(basic, "SettingBasicButton_Click");
+                Assert.Equal(new object[] { "XYZ098765", 1040, "web123" }, new object[] { main.Terminal.SerialNumber.TrimEnd('\0'), main.Terminal.LengthCorrecton, main.Terminal.VoltReserve.TrimEnd('\0') });
+
+                Text(basic, "BodySerialNumberTextBox", "XYZ-9876");
+                SettingsRun.Press(basic, "SettingBasicButton_Click");
+                Assert.True(PrinterControlTests.Field<Label>(basic, "ErrorSirialNumberlabel").Visible);
+                Assert.Equal("XYZ098765", main.Terminal.SerialNumber.TrimEnd('\0'));
+
+                SettingsRun.Press(basic, "Initializationbutton_Click");
+                Assert.Equal("ABC-12345", main.Terminal.SerialNumber.TrimEnd('\0'));
+                Assert.Equal(0, main.Terminal.LengthCorrecton);
+            });
+            Assert.Equal(new[] { "すべてのパラメーターを初期値に戻しますか？" }, messages);
+        }
+
+        [Fact]
+        public void NetworkSettingsAreWrittenAndTheParametersReadBack()
+        {
+            List<string> messages = SettingsRun.MainWindow("User", main =>
+            {
+                NetworkSettingUserControl network = SettingsRun.Page<NetworkSettingUserControl>(main, "networkSettingUserControl1");
+                Text(network, "SSIDtextBox", "Office");
+                Text(network, "FixedIPTextBox", "192.168.4.20");
+                Text(network, "BluetoothPINCODETextBox", "4321");
+                SettingsRun.Press(network, "SettingCurrentNNetworkButton_Click");
+                Assert.Equal(new object[] { "Office", 192, 20, "4321" }, new object[] { main.Terminal.SSID.TrimEnd('\0'), main.Terminal.IPAddress1, main.Terminal.IPAddress4, main.Terminal.PINcode.TrimEnd('\0') });
+                Assert.Equal(new[] { 192, 168, 4, 20 }, new[] { main.Terminal.IPv4Address1, main.Terminal.IPv4Address2, main.Terminal.IPv4Address3, main.Terminal.IPv4Address4 });
+                Assert.Equal("192.168.4.20", PrinterControlTests.Field<Control>(network, "DHCPIPmetroTextBox").Text);
+            });
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void SslAndAirPrintSettingsAreWritten()
+        {
+            List<string> messages = SettingsRun.MainWindow("Service", main =>
+            {
+                SSLSettingUserControl ssl = SettingsRun.Page<SSLSettingUserControl>(main, "sslSettingUserControl1");
+                PrinterControlTests.Field<CheckBox>(ssl, "SSLVaildmetroToggle").Checked = true;
+                PrinterControlTests.Field<RadioButton>(ssl, "SSLSelfProofmetroRadioButton").Checked = true;
+                SettingsRun.Press(ssl, "SSLSettingButton_Click");
+                Assert.Equal(new[] { 1, 1 }, new[] { (int)main.Terminal.SSLVaild, (int)main.Terminal.SSLSelfProof });
+
+                AirPrintSettingUserControl airPrint = SettingsRun.Page<AirPrintSettingUserControl>(main, "airPrintSettingUserControl1");
+                Text(airPrint, "DeviceNamemetroTextBox", "Printer1");
+                Text(airPrint, "HostNamemetroTextBox", "host1");
+                Text(airPrint, "UUIDmetroTextBox", "00112233-4455-6677-8899-AABBCCDDEEFF");
+                Text(airPrint, "PositionmetroTextBox1", "Office");
+                Text(airPrint, "LatitudemetroTextBox1", "35.6");
+                Text(airPrint, "LongitudemetroTextBox1", "139.7");
+                SettingsRun.Press(airPrint, "SettingAirPrintButton_Click");
+                Assert.Equal(new object[] { "Printer1", "host1", "35.6", 1 }, new object[] { main.Terminal.DeviceName.TrimEnd('\0'), main.Terminal.HostName.TrimEnd('\0'), main.Terminal.SSLLatitude.TrimEnd('\0'), (int)main.Terminal.SSLVaild });
+                Assert.Equal(new byte[] { 0x00, 0x11, 0x22, 0x33 }, main.Terminal.UUID.Take(4));
+            });
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void PaperSensorLightIsAdjustedWhenPaperIsDetected()
+        {
+            List<string> messages = SettingsRun.MainWindow("Service", main =>
+            {
+                BasicSetting basic = SettingsRun.Page<BasicSetting>(main, "basicSetting1");
+                basic.Terminal.PaperSensorLightVolt = 0;
+                SettingsRun.Press(basic, "PaperDetectionSensorLightIntensityAdjustmentButton_Click");
+                Assert.Equal(135, basic.Terminal.PaperSensorLightVolt);
+            });
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void FlashFilesAreWrittenAndReadBackWholeAndByArea()
+        {
+            string folder = Directory.GetCurrentDirectory();
+            byte[] block = Enumerable.Range(0, 65536).Select(i => (byte)(i * 7)).ToArray();
+            byte[] certification = Enumerable.Range(0, 1500).Select(i => (byte)i).ToArray();
+            byte[] secretKey = Enumerable.Range(0, 300).Select(i => (byte)(255 - i)).ToArray();
+            File.WriteAllBytes(Path.Combine(folder, "block.bin"), block);
+            File.WriteAllBytes(Path.Combine(folder, "certification.bin"), certification);
+            File.WriteAllBytes(Path.Combine(folder, "secretkey.bin"), secretKey);
+            List<string> messages = SettingsRun.MainWindow("Service", main =>
+            {
+                SSLSettingUserControl ssl = SettingsRun.Page<SSLSettingUserControl>(main, "sslSettingUserControl1");
+                ssl.Block = 1;
+                ssl.FlashFileName = Path.Combine(folder, "block.bin");
+                SettingsRun.Press(ssl, "FlashWriteButtonChanged");
+                ssl.FlashFileName = Path.Combine(folder, "block-read.bin");
+                SettingsRun.Press(ssl, "FlashReadButtonChanged");
+
+                PrinterControlTests.Field<ComboBox>(ssl, "CertificationmetroComboBox").Items.Add("certification.bin");
+                PrinterControlTests.Field<ComboBox>(ssl, "SecretKeymetroComboBox").Items.Add("secretkey.bin");
+                PrinterControlTests.Field<RadioButton>(ssl, "Block63metroRadioButton").Checked = true;
+                SettingsRun.Press(ssl, "WriteOutbutton_Click_1");
+                ssl.ReadoutFileName = Path.Combine(folder, "area-read.bin");
+                SettingsRun.Press(ssl, "FlashReadByAreaButtonChanged");
+            });
+            Assert.Empty(messages);
+            Assert.Equal(block, File.ReadAllBytes(Path.Combine(folder, "block-read.bin")));
+            Assert.Equal(certification.Concat(secretKey), File.ReadAllBytes(Path.Combine(folder, "area-read.bin")));
+        }
+
+        [Fact]
+        public void FirmwareIsUpdatedInUpdateModeAndModeReturnsToNormal()
+        {
+            string file = Path.Combine(Directory.GetCurrentDirectory(), "P001_firm_0102.bin");
+            File.WriteAllBytes(file, Enumerable.Range(0, 1000).Select(i => (byte)(i * 3)).ToArray());
+            List<string> messages = SettingsRun.MainWindow("Service", main =>
+            {
+                UpdateSetting update = SettingsRun.Page<UpdateSetting>(main, "updateSetting1");
+                update.UpdateFilePath = file;
+                SettingsRun.Press(update, "StartUpdateButton_Click");
+                Assert.Equal("通常モード", PrinterControlTests.Field<Label>(update, "Statuslabel").Text);
+            });
+            Assert.Equal(1, messages.Count);
+            Assert.Contains("Mode=Normal", File.ReadAllText(SettingsRun.IniPath));
+        }
+
+        [Fact]
+        public void ValidationCommandsAreAnsweredAndStatusShown()
+        {
+            List<string> messages = SettingsRun.MainWindow("Service", main =>
+            {
+                ValidationControl validation = SettingsRun.Page<ValidationControl>(main, "validationControl1");
+                SettingsRun.Press(validation, "ExtinctionAllButton_Click");
+                SettingsRun.Press(validation, "TestPrintingButton_Click");
+                SettingsRun.Press(validation, "NormalTransportButton_Click");
+                SettingsRun.Press(validation, "StartCleaningButton_Click");
+                main.Errorcode.ErrorCodeCheck(0xFF);
+                SettingsRun.Press(validation, "ErrorValueButton_Click");
+                Assert.Equal("0", PrinterControlTests.Field<Label>(validation, "LowBatterylabel").Text);
+                SettingsRun.Press(validation, "OutputFileErrorbutton_Click");
+            });
+            Assert.Equal(new[] { "ファイルへの書き出しが完了しました" }, messages);
+            Assert.True(File.Exists(Path.Combine(Application.StartupPath, "ParameterAndError_log.txt")));
         }
     }
 }
