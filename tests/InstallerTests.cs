@@ -275,6 +275,25 @@ namespace Tests
         }
 
         [Fact]
+        public void AccessPointModeWithWifiOffAsksToTurnItOn()
+        {
+            string saved = Environment.GetEnvironmentVariable("SIMPLEWIFI_ACCESS_POINTS");
+            Environment.SetEnvironmentVariable("SIMPLEWIFI_ACCESS_POINTS", null);
+            try
+            {
+                using (InstallerRun run = ToInstallSelect(i => i.WlanmetroRadioButton))
+                {
+                    Assert.Equal(new[] { "PCのWi-Fi接続がONになっていることを確認してください" }, run.Dialogs);
+                    Assert.Equal("デバイスが見つかりませんでした", run.Get<StartInstall>("startInstall1").Connectlabel.Text);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SIMPLEWIFI_ACCESS_POINTS", saved);
+            }
+        }
+
+        [Fact]
         public void StationModeWithoutAddressAsksForIt()
         {
             using (InstallerRun run = ToInstallSelect(i => i.CableStationmetroRadioButton))
