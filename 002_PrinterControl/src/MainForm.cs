@@ -14,7 +14,7 @@ namespace PrinterControl
         public IniFile Ini = new IniFile();
         public TarminalGetData Terminal = new TarminalGetData();
         public ErrorCode Errorcode = new ErrorCode();
-        public TerminalControl Control = new TerminalControl();
+        public TerminalControl TerminalControl = new TerminalControl();
         public SirialDevice Device = new SirialDevice();
 
         public MainForm()
@@ -155,15 +155,15 @@ namespace PrinterControl
         public bool ReadAll()
         {
             byte[][] requests = {
-                Control.TerminalSettingReadoutforUserReadWrite(),
-                Control.TerminalSettingReadoutforAdministratorWrite(),
-                Control.TerminalSettingReadoutforAdministratorReadWrite(),
-                Control.TerminalSettingReadoutforWlanReadWrite(),
-                Control.TerminalSettingReadoutforIPAddressReadWrite32Byte(),
-                Control.TerminalSettingReadoutforIPAddressReadWrite48Byte(),
-                Control.GetAirPrintSetting(),
-                Control.GetSSL(),
-                Control.GetNetWorkParameter() };
+                TerminalControl.TerminalSettingReadoutforUserReadWrite(),
+                TerminalControl.TerminalSettingReadoutforAdministratorWrite(),
+                TerminalControl.TerminalSettingReadoutforAdministratorReadWrite(),
+                TerminalControl.TerminalSettingReadoutforWlanReadWrite(),
+                TerminalControl.TerminalSettingReadoutforIPAddressReadWrite32Byte(),
+                TerminalControl.TerminalSettingReadoutforIPAddressReadWrite48Byte(),
+                TerminalControl.GetAirPrintSetting(),
+                TerminalControl.GetSSL(),
+                TerminalControl.GetNetWorkParameter() };
             Action<byte[]>[] decoders = {
                 Terminal.ConvertTerminalSettingReadoutforUserReadWrite,
                 Terminal.ConvertTerminalSettingReadoutforAdministratorWrite,
@@ -225,16 +225,16 @@ namespace PrinterControl
         {
             TarminalGetData set = basicSetting1.SettingTerminal;
             SendAll(
-                Control.TerminalSettingforUserReadWrite(Terminal.PINcode, set.AutoPowerOFF, set.PrinterPowerOFF, Terminal.SecurityMode, Terminal.Paddingex, set.LengthCorrecton, Terminal.padding),
-                Control.TerminalSettingforAdministratorWrite(set.SerialNumber, Terminal.serialnumberpadding),
-                Control.TerminalSettingforAdministratorReadWrite(Terminal.TargetBTAddress, set.Version, Terminal.LinkKey, set.TotalPrint, set.SleepTime, set.AfterTipTuning, Terminal.KeyType, Terminal.USBOnly, Terminal.DisableWlanButton, set.ReserVe, set.PaperSensorLightVolt, set.MotorTorqueVolt, set.PrintTorqueVolt, set.VoltReserve, set.WriteFlag));
+                TerminalControl.TerminalSettingforUserReadWrite(Terminal.PINcode, set.AutoPowerOFF, set.PrinterPowerOFF, Terminal.SecurityMode, Terminal.Paddingex, set.LengthCorrecton, Terminal.padding),
+                TerminalControl.TerminalSettingforAdministratorWrite(set.SerialNumber, Terminal.serialnumberpadding),
+                TerminalControl.TerminalSettingforAdministratorReadWrite(Terminal.TargetBTAddress, set.Version, Terminal.LinkKey, set.TotalPrint, set.SleepTime, set.AfterTipTuning, Terminal.KeyType, Terminal.USBOnly, Terminal.DisableWlanButton, set.ReserVe, set.PaperSensorLightVolt, set.MotorTorqueVolt, set.PrintTorqueVolt, set.VoltReserve, set.WriteFlag));
             ReadAll();
         }
 
         //初期化の後、すべてのページを読み直す
         private void BasicSetting_InitializationButtonClick(object sender, EventArgs e)
         {
-            if (Send(Control.Initialization()) != null)
+            if (Send(TerminalControl.Initialization()) != null)
             {
                 ReadAll();
             }
@@ -244,14 +244,14 @@ namespace PrinterControl
         private void BasicSetting_SensorValueButtonClick(object sender, EventArgs e)
         {
             SensorGetData sensor = new SensorGetData();
-            ReceivePacket packet = Send(Control.GetEachSensorValue2(), false);
+            ReceivePacket packet = Send(TerminalControl.GetEachSensorValue2(), false);
             if (packet != null)
             {
                 sensor.ConvertGetEachSensorValue2(packet.Data);
                 basicSetting1.IsPaperDetection = sensor.Paper20 != 0;
                 return;
             }
-            packet = Send(Control.GetEachSensorValue());
+            packet = Send(TerminalControl.GetEachSensorValue());
             if (packet != null)
             {
                 sensor.ConvertGetEachSensorValue(packet.Data);
@@ -262,11 +262,11 @@ namespace PrinterControl
         //用紙センサの光量調整の後、調整された値を読み直す
         private void BasicSetting_PaperDetectionSensorLightIntensityAdjustmentButtoClick(object sender, EventArgs e)
         {
-            if (Send(Control.LightIntensityAdjustment()) == null)
+            if (Send(TerminalControl.LightIntensityAdjustment()) == null)
             {
                 return;
             }
-            ReceivePacket packet = Send(Control.TerminalSettingReadoutforAdministratorReadWrite());
+            ReceivePacket packet = Send(TerminalControl.TerminalSettingReadoutforAdministratorReadWrite());
             if (packet != null)
             {
                 basicSetting1.Terminal.ConvertTerminalSettingReadoutforAdministratorReadWrite(packet.Data);
@@ -280,18 +280,18 @@ namespace PrinterControl
             TarminalGetData set = networkSettingUserControl1.SettingTerminal;
             string securityMode = set.SecurityMode == "" ? Terminal.SecurityMode : set.SecurityMode;
             SendAll(
-                Control.TerminalSettingforWlanReadWrite(set.SSID, set.Encryption ?? Terminal.Encryption, set.Cipher ?? Terminal.Cipher, set.Pass, set.WPSConfig ?? Terminal.WPSConfig, set.WPSpin, set.WPSbssid, set.APModeFrequency, Terminal.APpadding, Terminal.RomingEnable, set.RomingThreshold, set.ScanThreshold, set.APConnect, Terminal.APConnectPadding),
-                Control.TerminalSettingforIPAddressReadWrite32Byte(set.IPAddress1, set.IPAddress2, set.IPAddress3, set.IPAddress4, set.SubnetMask1, set.SubnetMask2, set.SubnetMask3, set.SubnetMask4, set.GateWay1, set.GateWay2, set.GateWay3, set.GateWay4, Terminal.IPv6, Terminal.IPpadding),
-                Control.TerminalSettingforIPAddressReadWrite48Byte(set.APmodePassword, set.PortNum, set.DeviceNum, set.DHCPEnable, set.ServerReserve, set.IPversion, set.ConnectMode),
-                Control.TerminalSettingforUserReadWrite(set.PINcode, Terminal.AutoPowerOFF, Terminal.PrinterPowerOFF, securityMode, Terminal.Paddingex, Terminal.LengthCorrecton, Terminal.padding),
-                Control.TerminalSettingforAdministratorReadWrite(set.TargetBTAddress, Terminal.Version, set.LinkKey, Terminal.TotalPrint, Terminal.SleepTime, Terminal.AfterTipTuning, set.KeyType, set.USBOnly, set.DisableWlanButton, Terminal.ReserVe, Terminal.PaperSensorLightVolt, Terminal.MotorTorqueVolt, Terminal.PrintTorqueVolt, Terminal.VoltReserve, Terminal.WriteFlag));
+                TerminalControl.TerminalSettingforWlanReadWrite(set.SSID, set.Encryption ?? Terminal.Encryption, set.Cipher ?? Terminal.Cipher, set.Pass, set.WPSConfig ?? Terminal.WPSConfig, set.WPSpin, set.WPSbssid, set.APModeFrequency, Terminal.APpadding, Terminal.RomingEnable, set.RomingThreshold, set.ScanThreshold, set.APConnect, Terminal.APConnectPadding),
+                TerminalControl.TerminalSettingforIPAddressReadWrite32Byte(set.IPAddress1, set.IPAddress2, set.IPAddress3, set.IPAddress4, set.SubnetMask1, set.SubnetMask2, set.SubnetMask3, set.SubnetMask4, set.GateWay1, set.GateWay2, set.GateWay3, set.GateWay4, Terminal.IPv6, Terminal.IPpadding),
+                TerminalControl.TerminalSettingforIPAddressReadWrite48Byte(set.APmodePassword, set.PortNum, set.DeviceNum, set.DHCPEnable, set.ServerReserve, set.IPversion, set.ConnectMode),
+                TerminalControl.TerminalSettingforUserReadWrite(set.PINcode, Terminal.AutoPowerOFF, Terminal.PrinterPowerOFF, securityMode, Terminal.Paddingex, Terminal.LengthCorrecton, Terminal.padding),
+                TerminalControl.TerminalSettingforAdministratorReadWrite(set.TargetBTAddress, Terminal.Version, set.LinkKey, Terminal.TotalPrint, Terminal.SleepTime, Terminal.AfterTipTuning, set.KeyType, set.USBOnly, set.DisableWlanButton, Terminal.ReserVe, Terminal.PaperSensorLightVolt, Terminal.MotorTorqueVolt, Terminal.PrintTorqueVolt, Terminal.VoltReserve, Terminal.WriteFlag));
             ReadAll();
         }
 
         //ネットワークパラメータを読み出して表示する
         private void NetworkSetting_GetParameterSettingButtonClick(object sender, EventArgs e)
         {
-            ReceivePacket packet = Send(Control.GetNetWorkParameter());
+            ReceivePacket packet = Send(TerminalControl.GetNetWorkParameter());
             if (packet != null)
             {
                 Terminal.ConvertNetWorkParamerter(packet.Data);
@@ -303,7 +303,7 @@ namespace PrinterControl
         private void SSLSetting_SSLSettingButtonClick(object sender, EventArgs e)
         {
             TarminalGetData set = sslSettingUserControl1.SettingTerminal;
-            SendAll(Control.SettingSSL(set.SSLVaild, set.SSLSelfProof, Terminal.AutoIP, Terminal.SSLPadding, Terminal.SSLPosition, Terminal.SSLLatitude, Terminal.SSLLongitude));
+            SendAll(TerminalControl.SettingSSL(set.SSLVaild, set.SSLSelfProof, Terminal.AutoIP, Terminal.SSLPadding, Terminal.SSLPosition, Terminal.SSLLatitude, Terminal.SSLLongitude));
             ReadAll();
         }
 
@@ -312,8 +312,8 @@ namespace PrinterControl
         {
             TarminalGetData set = airPrintSettingUserControl1.SettingTerminal;
             SendAll(
-                Control.SettingAirPrint(set.DeviceName, set.HostName, set.UUID),
-                Control.SettingSSL(set.SSLVaild, set.SSLSelfProof, set.AutoIP, set.SSLPadding, set.SSLPosition, set.SSLLatitude, set.SSLLongitude));
+                TerminalControl.SettingAirPrint(set.DeviceName, set.HostName, set.UUID),
+                TerminalControl.SettingSSL(set.SSLVaild, set.SSLSelfProof, set.AutoIP, set.SSLPadding, set.SSLPosition, set.SSLLatitude, set.SSLLongitude));
             ReadAll();
         }
 
@@ -322,7 +322,7 @@ namespace PrinterControl
         /// </summary>
         private bool WriteFlash(byte block, byte[] data)
         {
-            if (Send(Control.FlashErase(block)) == null)
+            if (Send(TerminalControl.FlashErase(block)) == null)
             {
                 return false;
             }
@@ -330,7 +330,7 @@ namespace PrinterControl
             {
                 byte[] sectorData = new byte[256];
                 Array.Copy(data, sector * 256, sectorData, 0, Math.Min(256, data.Length - sector * 256));
-                if (Send(Control.FlashWriting(block, (byte)sector, sectorData)) == null)
+                if (Send(TerminalControl.FlashWriting(block, (byte)sector, sectorData)) == null)
                 {
                     return false;
                 }
@@ -346,7 +346,7 @@ namespace PrinterControl
             byte[] data = new byte[length];
             for (int sector = 0; sector * 256 < length; sector++)
             {
-                ReceivePacket packet = Send(Control.FlashReading(block, (byte)sector));
+                ReceivePacket packet = Send(TerminalControl.FlashReading(block, (byte)sector));
                 if (packet == null)
                 {
                     return null;
