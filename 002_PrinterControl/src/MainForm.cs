@@ -285,18 +285,12 @@ namespace PrinterControl
                 TerminalControl.TerminalSettingforIPAddressReadWrite48Byte(set.APmodePassword, set.PortNum, set.DeviceNum, set.DHCPEnable, set.ServerReserve, set.IPversion, set.ConnectMode),
                 TerminalControl.TerminalSettingforUserReadWrite(set.PINcode, Terminal.AutoPowerOFF, Terminal.PrinterPowerOFF, securityMode, Terminal.Paddingex, Terminal.LengthCorrecton, Terminal.padding),
                 TerminalControl.TerminalSettingforAdministratorReadWrite(set.TargetBTAddress, Terminal.Version, set.LinkKey, Terminal.TotalPrint, Terminal.SleepTime, Terminal.AfterTipTuning, set.KeyType, set.USBOnly, set.DisableWlanButton, Terminal.ReserVe, Terminal.PaperSensorLightVolt, Terminal.MotorTorqueVolt, Terminal.PrintTorqueVolt, Terminal.VoltReserve, Terminal.WriteFlag));
-            ReadAll();
         }
 
-        //ネットワークパラメータを読み出して表示する
+        //設定の後に続けて呼ばれる　ネットワークパラメータ(0x40)を含めてすべて読み直して表示する
         private void NetworkSetting_GetParameterSettingButtonClick(object sender, EventArgs e)
         {
-            ReceivePacket packet = Send(TerminalControl.GetNetWorkParameter());
-            if (packet != null)
-            {
-                Terminal.ConvertNetWorkParamerter(packet.Data);
-                networkSettingUserControl1.GetCurrentValue(Terminal, Ini.Authority);
-            }
+            ReadAll();
         }
 
         //SSL　ページで設定しない値は最後に読み出した値を使う

@@ -358,21 +358,7 @@ namespace PrinterControl
             }
             SSIDtextBox.Text = Terminal.SSID.ToString();
             // Mode 0 checks no radio button, so whichever button was checked before stays checked.
-            switch (Terminal.ConnectMode)
-            {
-                case 0:
-                    break;
-                case 1:
-                    BluetoothRadioButton1.Checked = true;
-                    break;
-                case 2:
-                    WLANAPRadioButton1.Checked = true;
-                    break;
-                case 3:
-                    WLANINFRadioButton1.Checked = true;
-                    break;
-
-            }
+            CheckConnectModeButton();
             // DHCP counts as enabled only when the value is exactly 1. USBOnly and
             // DisableWlanButton below treat any nonzero value as on.
             if (Terminal.DHCPEnable == 1)
@@ -997,22 +983,31 @@ namespace PrinterControl
             {
                 IsLoad = true;
                 button.Checked = false;
-                switch (Terminal.ConnectMode)
-                {
-                    case 1:
-                        BluetoothRadioButton1.Checked = true;
-                        break;
-                    case 2:
-                        WLANAPRadioButton1.Checked = true;
-                        break;
-                    case 3:
-                        WLANINFRadioButton1.Checked = true;
-                        break;
-                }
+                CheckConnectModeButton();
                 IsLoad = false;
                 mode = Terminal.ConnectMode - 1;
             }
             ChangeUIByConnectMode(mode);
+        }
+
+        //読み込んだ接続モードのラジオボタンを選択する
+        private void CheckConnectModeButton()
+        {
+            switch (Terminal.ConnectMode)
+            {
+                case 0:
+                    break;
+                case 1:
+                    BluetoothRadioButton1.Checked = true;
+                    break;
+                case 2:
+                    WLANAPRadioButton1.Checked = true;
+                    break;
+                case 3:
+                    WLANINFRadioButton1.Checked = true;
+                    break;
+
+            }
         }
 
         private void EncryptionComboBox1_SelectedIndexChanged(object sender, EventArgs e)
