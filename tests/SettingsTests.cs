@@ -220,9 +220,15 @@ namespace Tests
                 Assert.True(PrinterControlTests.Field<Label>(basic, "ErrorSirialNumberlabel").Visible);
                 Assert.Equal("XYZ098765", main.Terminal.SerialNumber.TrimEnd('\0'));
 
-                SettingsRun.Press(basic, "Initializationbutton_Click");
-                Assert.Equal("ABC-12345", main.Terminal.SerialNumber.TrimEnd('\0'));
-                Assert.Equal(0, main.Terminal.LengthCorrecton);
+                // Initialisation as a user runs it: its tab chosen, its button focused and pressed.
+                PrinterControlTests.Field<TabControl>(basic, "BasicSettingmetroTabControl").SelectedTab = PrinterControlTests.Field<TabPage>(basic, "tabPageInitialization");
+                Button initialization = PrinterControlTests.Field<Button>(basic, "Initializationbutton");
+                initialization.Focus();
+                initialization.PerformClick();
+                Assert.True(main.Visible);
+                Assert.Equal("ABC12345", PrinterControlTests.Field<Control>(basic, "BodySerialNumberTextBox").Text);
+                Assert.Equal(20, PrinterControlTests.Field<ComboBox>(basic, "LengthCorrectioncomboBox").SelectedIndex);
+                Assert.Equal("0.0.0.0", PrinterControlTests.Field<Control>(SettingsRun.Page<NetworkSettingUserControl>(main, "networkSettingUserControl1"), "FixedIPTextBox").Text);
             });
             Assert.Equal(new[] { "すべてのパラメーターを初期値に戻しますか？" }, messages);
         }

@@ -232,10 +232,12 @@ namespace PrinterControl
         }
 
         //初期化の後、すべてのページを読み直す
+        //読み直しで基本設定のタブページが作り直されるので、先に初期化ボタンからフォーカスを外す
         private void BasicSetting_InitializationButtonClick(object sender, EventArgs e)
         {
             if (Send(TerminalControl.Initialization()) != null)
             {
+                ReadmetroTile.Focus();
                 ReadAll();
             }
         }
