@@ -167,6 +167,24 @@ namespace Tests
                 InstallerRun.Click(station.WlanStationInstallmetroTile);
                 Assert.Equal(new[] { Serial + "(STA)" }, InstallerRun.Queues());
             }
+            // A printer that takes the connection and never answers (the stand-in stopped, and
+            // woken after ten seconds): the installer gives up with its message.
+            Process.Start("pkill", "-STOP -f Printer.exe").WaitForExit();
+            try
+            {
+                using (new System.Threading.Timer(s => Process.Start("pkill", "-CONT -f Printer.exe"), null, 10000, -1))
+                using (InstallerRun run = ToInstallSelect(i => i.CableStationmetroRadioButton))
+                {
+                    run.Get<Station>("station1").WlanStationCabletextBox.Text = "127.0.0.1";
+                    InstallerRun.Click(run.Get<Station>("station1").WlanStationInstallmetroTile);
+                    Assert.Equal(new[] { "接続できませんでした。IPアドレスが正しいか確認してください" }, run.Dialogs);
+                    Assert.Empty(InstallerRun.Queues());
+                }
+            }
+            finally
+            {
+                Process.Start("pkill", "-CONT -f Printer.exe").WaitForExit();
+            }
         }
 
         [Fact]

@@ -1371,7 +1371,8 @@ namespace BP_F400_PrinterDriver_Installer
                     if (!receivesuccess)
                     {
                         startInstall1.StartInstallmetroTile.Enabled = true;
-                        return false;
+                        t++;
+                        continue;
                     }
                     //コンボボックスの選択肢
                     listcomname = SerialNumber;
@@ -1395,6 +1396,7 @@ namespace BP_F400_PrinterDriver_Installer
             }
 
             //モデル名の確認の為に使ったcomを閉じる
+            CheckserialPort.Close();
             serialPort1.PortName = com;
             serialPort1.BaudRate = Int32.Parse("921600");
             serialPort1.DataBits = 8;
@@ -2219,12 +2221,12 @@ namespace BP_F400_PrinterDriver_Installer
                 string serialnum = FixPrinterName;
 
                 string serialnumpull = "";
-                // Copies characters up to the first ")" and returns as soon as it reaches one.
+                // Copies characters up to the first ")", then checks that the printer is gone.
                 for (int i = 0; i < serialnum.Length; i++)
                 {
                     if (serialnum[i] == ')')
                     {
-                        return;
+                        break;
                     }
 
                     serialnumpull += serialnum[i];
@@ -2469,18 +2471,21 @@ namespace BP_F400_PrinterDriver_Installer
             catch (Exception)
             {
                 MessageBox.Show("接続できませんでした。IPアドレスが正しいか確認してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                objSck.Close();
                 return false;
             }
         }
 
         bool TCPReceive()
         {
-            // Spins until at least one byte is waiting. There is no timeout, so the UI thread
-            // waits as long as the printer sends nothing.
+            // Waits until at least one byte is waiting, for three seconds at most: a printer that
+            // sends nothing leaves an empty reply, which fails below.
+            DateTime limit = DateTime.Now.AddSeconds(3);
             do
             {
+                Thread.Sleep(10);
             }
-            while (objSck.Available <= 0);
+            while (objSck.Available <= 0 && DateTime.Now < limit);
 
             //データが届いたら受け取り
             try
