@@ -14,6 +14,9 @@ namespace Tests
     /// </summary>
     public static class SettingsRun
     {
+        /// <summary>Paths that the next file dialogs are answered with, as their user types and opens them.</summary>
+        public static readonly Queue<string> FilesToOpen = new Queue<string>();
+
         public static string IniPath
         {
             get { return Path.Combine(Application.StartupPath, "Authority.ini"); }
@@ -39,6 +42,13 @@ namespace Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && seen.Add(f)).ToList())
                 {
+                    if (form.GetType().DeclaringType == typeof(CommonDialog) && FilesToOpen.Count > 0)
+                    {
+                        object dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                        FileDialogControl<ComboBox>(dialog, "fileNameComboBox").Text = FilesToOpen.Dequeue();
+                        FileDialogControl<Button>(dialog, "openSaveButton").PerformClick();
+                        continue;
+                    }
                     if (form.GetType().Assembly != typeof(MainForm).Assembly)
                     {
                         messages.Add(InstallerRun.DialogText(form));
@@ -74,6 +84,11 @@ namespace Tests
                 throw failure;
             }
             return messages;
+        }
+
+        static T FileDialogControl<T>(object dialog, string name)
+        {
+            return (T)typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
         }
 
         /// <summary>Runs the main window, with no password asked, and hands it to test.</summary>
@@ -220,6 +235,18 @@ namespace Tests
                 Assert.True(PrinterControlTests.Field<Label>(basic, "ErrorSirialNumberlabel").Visible);
                 Assert.Equal("XYZ098765", main.Terminal.SerialNumber.TrimEnd('\0'));
 
+                // Records with the printer power-off time, then without it and with voltages out of
+                // range: those are shown at the limits, and the set button sends no stale time.
+                basic.Terminal.PrinterPowerOFF = 60;
+                SettingsRun.Press(basic, "GetCurrentBasicValueButton_Click");
+                basic.Terminal.PrinterPowerOFF = 0;
+                basic.Terminal.MotorTorqueVolt = 350;
+                basic.Terminal.PrintTorqueVolt = 100;
+                SettingsRun.Press(basic, "GetCurrentBasicValueButton_Click");
+                Assert.Equal(new[] { 3.3m, 1.2m }, new[] { PrinterControlTests.Field<NumericUpDown>(basic, "MoterTorauevoltnumericUpDown").Value, PrinterControlTests.Field<NumericUpDown>(basic, "PrintToraueVoltnumericUpDown").Value });
+                SettingsRun.Press(basic, "SettingBasicButton_Click");
+                Assert.Equal(0, main.Terminal.PrinterPowerOFF);
+
                 // Initialisation as a user runs it: its tab chosen, its button focused and pressed.
                 PrinterControlTests.Field<TabControl>(basic, "BasicSettingmetroTabControl").SelectedTab = PrinterControlTests.Field<TabPage>(basic, "tabPageInitialization");
                 Button initialization = PrinterControlTests.Field<Button>(basic, "Initializationbutton");
@@ -236,18 +263,27 @@ namespace Tests
         [Fact]
         public void NetworkSettingsAreWrittenAndTheParametersReadBack()
         {
+            string log = Path.Combine(Application.StartupPath, "ParameterAndError_log.txt");
             List<string> messages = SettingsRun.MainWindow("User", main =>
             {
                 NetworkSettingUserControl network = SettingsRun.Page<NetworkSettingUserControl>(main, "networkSettingUserControl1");
                 Text(network, "SSIDtextBox", "Office");
                 Text(network, "FixedIPTextBox", "192.168.4.20");
                 Text(network, "BluetoothPINCODETextBox", "4321");
+                Text(network, "TargetBluetoothAddressTextBox", "00A0B0C0D0E0");
+                Text(network, "TArgetBluetoothLinkKeyTextBox", "00112233445566778899AABBCCDDEEFF");
                 SettingsRun.Press(network, "SettingCurrentNNetworkButton_Click");
                 Assert.Equal(new object[] { "Office", 192, 20, "4321" }, new object[] { main.Terminal.SSID.TrimEnd('\0'), main.Terminal.IPAddress1, main.Terminal.IPAddress4, main.Terminal.PINcode.TrimEnd('\0') });
                 Assert.Equal(new[] { 192, 168, 4, 20 }, new[] { main.Terminal.IPv4Address1, main.Terminal.IPv4Address2, main.Terminal.IPv4Address3, main.Terminal.IPv4Address4 });
                 Assert.Equal("192.168.4.20", PrinterControlTests.Field<Control>(network, "DHCPIPmetroTextBox").Text);
+                // Every byte of the Bluetooth address and link key is shown and logged with both digits.
+                Assert.Equal("00A0B0C0D0E0" + new string('0', 12), PrinterControlTests.Field<Control>(network, "TargetBluetoothAddressTextBox").Text);
+                Assert.Equal("00112233445566778899AABBCCDDEEFF" + new string('0', 32), PrinterControlTests.Field<Control>(network, "TArgetBluetoothLinkKeyTextBox").Text);
+                File.Delete(log);
+                SettingsRun.Press(SettingsRun.Page<ValidationControl>(main, "validationControl1"), "OutputFileErrorbutton_Click");
             });
-            Assert.Empty(messages);
+            Assert.Equal(new[] { "ファイルへの書き出しが完了しました" }, messages);
+            Assert.Contains("Bluetoothアドレス : 00A0B0C0D0E0" + new string('0', 12), File.ReadAllText(log));
         }
 
         [Fact]
@@ -296,8 +332,10 @@ namespace Tests
             byte[] certification = Enumerable.Range(0, 1500).Select(i => (byte)i).ToArray();
             byte[] secretKey = Enumerable.Range(0, 300).Select(i => (byte)(255 - i)).ToArray();
             File.WriteAllBytes(Path.Combine(folder, "block.bin"), block);
-            File.WriteAllBytes(Path.Combine(folder, "certification.bin"), certification);
-            File.WriteAllBytes(Path.Combine(folder, "secretkey.bin"), secretKey);
+            // The area's files are chosen in their own folder, not the current one.
+            string files = Directory.CreateDirectory(Path.Combine(folder, "area")).FullName;
+            File.WriteAllBytes(Path.Combine(files, "certification.bin"), certification);
+            File.WriteAllBytes(Path.Combine(files, "secretkey.bin"), secretKey);
             List<string> messages = SettingsRun.MainWindow("Service", main =>
             {
                 SSLSettingUserControl ssl = SettingsRun.Page<SSLSettingUserControl>(main, "sslSettingUserControl1");
@@ -307,8 +345,10 @@ namespace Tests
                 ssl.FlashFileName = Path.Combine(folder, "block-read.bin");
                 SettingsRun.Press(ssl, "FlashReadButtonChanged");
 
-                PrinterControlTests.Field<ComboBox>(ssl, "CertificationmetroComboBox").Items.Add("certification.bin");
-                PrinterControlTests.Field<ComboBox>(ssl, "SecretKeymetroComboBox").Items.Add("secretkey.bin");
+                SettingsRun.FilesToOpen.Enqueue(Path.Combine(files, "certification.bin"));
+                SettingsRun.Press(ssl, "CertificationFileSelectbutton_Click");
+                SettingsRun.FilesToOpen.Enqueue(Path.Combine(files, "secretkey.bin"));
+                SettingsRun.Press(ssl, "SecretKeybutton_Click");
                 PrinterControlTests.Field<RadioButton>(ssl, "Block63metroRadioButton").Checked = true;
                 SettingsRun.Press(ssl, "WriteOutbutton_Click_1");
                 ssl.ReadoutFileName = Path.Combine(folder, "area-read.bin");
@@ -341,9 +381,20 @@ namespace Tests
             List<string> messages = SettingsRun.MainWindow("Service", main =>
             {
                 ValidationControl validation = SettingsRun.Page<ValidationControl>(main, "validationControl1");
+                // A lit LED shows its colour in the swatches; the test's end shows its label.
+                PrinterControlTests.Field<TabControl>(main, "MainmetroTabControl").SelectedTab = (TabPage)validation.Parent;
+                PrinterControlTests.Field<RadioButton>(validation, "LightingOnlyRedRadioButton").Checked = true;
+                PictureBox swatch = PrinterControlTests.Field<PictureBox>(validation, "pictureBox1");
+                Assert.Equal(new object[] { true, System.Drawing.Color.Red }, new object[] { swatch.Visible, swatch.BackColor });
+                SettingsRun.Press(validation, "OFFTestModeButton_Click");
+                Assert.Equal(new object[] { false, true }, new object[] { swatch.Visible, PrinterControlTests.Field<Label>(validation, "LEDSettinglabel").Visible });
                 SettingsRun.Press(validation, "ExtinctionAllButton_Click");
                 SettingsRun.Press(validation, "TestPrintingButton_Click");
                 SettingsRun.Press(validation, "NormalTransportButton_Click");
+                // A length of 209.5 mm, inside A4's 210.0, goes out in tenths: 2095 = 0x082F.
+                PrinterControlTests.Field<NumericUpDown>(validation, "TransportLowNumericUpDown").Value = 209.5m;
+                SettingsRun.Press(validation, "TransportExecutionButton_Click");
+                Assert.Equal(new byte[] { 0x2F, 0x08, 1 }, validation.TransportData);
                 SettingsRun.Press(validation, "StartCleaningButton_Click");
                 main.Errorcode.ErrorCodeCheck(0xFF);
                 SettingsRun.Press(validation, "ErrorValueButton_Click");

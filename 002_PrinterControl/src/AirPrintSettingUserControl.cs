@@ -488,6 +488,7 @@ namespace PrinterControl
             }
             
 
+            InputMissTabActive();
             return tabcheck;
         }
 

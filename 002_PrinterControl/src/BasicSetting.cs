@@ -203,7 +203,7 @@ namespace PrinterControl
 					break;
 			}
 			// The voltage spinners accept only 1.20 to 3.30, and setting Value outside that range
-			// throws. The clamp also writes the limited value back into Terminal.
+			// throws. The clamps also write the limited values back into Terminal.
 			if (Terminal.PaperSensorLightVolt < 120)
 			{
 				Terminal.PaperSensorLightVolt = 120;
@@ -212,6 +212,8 @@ namespace PrinterControl
 			{
 				Terminal.PaperSensorLightVolt = 330;
 			}
+			Terminal.MotorTorqueVolt = Math.Min(Math.Max(Terminal.MotorTorqueVolt, 120), 330);
+			Terminal.PrintTorqueVolt = Math.Min(Math.Max(Terminal.PrintTorqueVolt, 120), 330);
 			PaperSenorLightVoltnumericUpDown.Text = cVToV(Terminal.PaperSensorLightVolt).ToString();
 			PaperSenorLightVoltnumericUpDown.Value = cVToV(Terminal.PaperSensorLightVolt);
 			MoterTorauevoltnumericUpDown.Text = cVToV(Terminal.MotorTorqueVolt).ToString();
@@ -279,8 +281,8 @@ namespace PrinterControl
 			{
 				SettingTerminal.AutoPowerOFF = 0;
 			}
-			// The value is copied whatever the toggle shows.
-			SettingTerminal.PrinterPowerOFF = (int)AutoPrinterOffnumericUpDown.Value;
+			// As with AutoPowerOFF, a toggle shown off sends 0 whatever the spinner still holds.
+			SettingTerminal.PrinterPowerOFF = AutoPrinterOffmetroToggle.Checked ? (int)AutoPrinterOffnumericUpDown.Value : 0;
 			// If nothing is selected (-1), no case matches and SettingTerminal keeps its previous
 			// LengthCorrecton.
 			switch (LengthCorrectioncomboBox.SelectedIndex)

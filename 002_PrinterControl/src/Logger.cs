@@ -414,7 +414,7 @@ namespace PrinterControl
 
             foreach (byte address in btaddress)
             {
-                btaddress2 += address.ToString("X").Replace("0", "");
+                btaddress2 += ZeroFillAndXConvert(address);
             }
                 
             return btaddress2;

@@ -726,14 +726,14 @@ namespace PrinterControl
             TargetBluetoothAddressTextBox.Text = "";
             foreach (var i in Terminal.TargetBTAddress)
             {
-                // Each element is converted to hex and appended with no separator.
-                TargetBluetoothAddressTextBox.Text += i.ToString("X").Replace("0", ""); ;
+                // Each element is converted to two hex digits and appended with no separator.
+                TargetBluetoothAddressTextBox.Text += i.ToString("X2");
             }
             // Cleared because the loop below only appends.
             TArgetBluetoothLinkKeyTextBox.Text = "";
             foreach (var i in Terminal.LinkKey)
             {
-                TArgetBluetoothLinkKeyTextBox.Text += i.ToString("X").Replace("0", ""); ;
+                TArgetBluetoothLinkKeyTextBox.Text += i.ToString("X2");
             }
             // KeyType is shown as its numeric string.
             TargetBluetoothKeytypeTextBox.Text = Terminal.KeyType.ToString();

@@ -151,7 +151,7 @@ namespace PrinterControl
         }
         /// <summary>
         /// Passing true fills the certificate list and false fills the secret-key list. Both set
-        /// FlashFileName to the full path, while the list shows only the file name.
+        /// FlashFileName to the full path, and the list holds that path for the block-area write.
         /// </summary>
         public bool SelectBlockFlashFile(bool issercretkey)
         {
@@ -168,7 +168,7 @@ namespace PrinterControl
                 if (issercretkey)
                 {
                     CertificationmetroComboBox.Items.Clear();
-                    CertificationmetroComboBox.Items.Add(Path.GetFileName(jsonfileDialog.FileName));
+                    CertificationmetroComboBox.Items.Add(jsonfileDialog.FileName);
                     FlashFileName = jsonfileDialog.FileName;
                     // The designer leaves MaxLength at its default of 0, so this selects index 0.
                     // After the Clear, that is the single item just added.
@@ -177,7 +177,7 @@ namespace PrinterControl
                 else
                 {
                     SecretKeymetroComboBox.Items.Clear();
-                    SecretKeymetroComboBox.Items.Add(Path.GetFileName(jsonfileDialog.FileName));
+                    SecretKeymetroComboBox.Items.Add(jsonfileDialog.FileName);
                     FlashFileName = jsonfileDialog.FileName;
                     SecretKeymetroComboBox.SelectedIndex = SecretKeymetroComboBox.MaxLength;
                 }
@@ -403,12 +403,14 @@ namespace PrinterControl
             {
                 if (issercretkey)
                 {
+                    SecretKeyFilemetroComboBox.Items.Clear();
                     SecretKeyFilemetroComboBox.Items.Add(jsonfileDialog.FileName);
                     FlashFileName = jsonfileDialog.FileName;
                     SecretKeyFilemetroComboBox.SelectedIndex = SecretKeyFilemetroComboBox.MaxLength;
                 }
                 else
                 {
+                    SelfVerificationFilemetroComboBox.Items.Clear();
                     SelfVerificationFilemetroComboBox.Items.Add(jsonfileDialog.FileName);
                     FlashFileName = jsonfileDialog.FileName;
                     SelfVerificationFilemetroComboBox.SelectedIndex = SelfVerificationFilemetroComboBox.MaxLength;
@@ -451,12 +453,14 @@ namespace PrinterControl
                 //選択されたファイル名を表示する
                 if (issercretkey)
                 {
+                    SecretKeyFilemetroComboBox.Items.Clear();
                     SecretKeyFilemetroComboBox.Items.Add(jsonfileDialog.FileName);
                     FlashFileName = jsonfileDialog.FileName;
                     SecretKeyFilemetroComboBox.SelectedIndex = SecretKeyFilemetroComboBox.MaxLength;
                 }
                 else
                 {
+                    SelfVerificationFilemetroComboBox.Items.Clear();
                     SelfVerificationFilemetroComboBox.Items.Add(jsonfileDialog.FileName);
                     FlashFileName = jsonfileDialog.FileName;
                     SelfVerificationFilemetroComboBox.SelectedIndex = SelfVerificationFilemetroComboBox.MaxLength;

@@ -140,8 +140,16 @@ namespace PrinterControl
 
                 // The checksum is computed before the empty-file check. An empty file yields a
                 // checksum of 0 and is then rejected below.
-                UpdateFileCheckSum = GetUpdateFileChecksum();//チェックサム数値をプロパティに代入
-                UpdateFileData = ReadUpdateFile(UpdateFilePath);//アップデートファイルの数値をプロパティに代入
+                try
+                {
+                    UpdateFileCheckSum = GetUpdateFileChecksum();//チェックサム数値をプロパティに代入
+                    UpdateFileData = ReadUpdateFile(UpdateFilePath);//アップデートファイルの数値をプロパティに代入
+                }
+                catch(Exception)
+                {
+                    MessageBox.Show("アップデートファイルが正しくありません", "アップデートできません", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
                 #region アップデートファイル確認
 
@@ -211,6 +219,7 @@ namespace PrinterControl
                 // item just added.
                 UpdatemetroComboBox1.SelectedIndex = UpdatemetroComboBox1.MaxLength;
             }
+            ofd.Dispose();
         }
 
         /// <summary>

@@ -439,6 +439,11 @@ namespace PrinterControl
             0,
             65536});
             this.TransportLowNumericUpDown.Location = new System.Drawing.Point(80, 139);
+            this.TransportLowNumericUpDown.Maximum = new decimal(new int[] {
+            2100,
+            0,
+            0,
+            65536});
             this.TransportLowNumericUpDown.Minimum = new decimal(new int[] {
             100,
             0,

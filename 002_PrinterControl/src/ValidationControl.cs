@@ -377,23 +377,24 @@ namespace PrinterControl
         }
 
         /// <summary>
-        /// Every path hides the label and all five swatches. Only values 1 and 2 change the label
-        /// text; other values leave it as it was.
+        /// 0 shows the five swatches and hides the label; any other value hides the swatches and
+        /// shows the label. Only values 1 and 2 change the label text; other values leave it as it
+        /// was.
         /// </summary>
         private void IsPictureBoxVisible(int led)
         {
             if (led == 0)
             {
                 LEDSettinglabel.Visible = false;
-                pictureBox1.Visible = false;
-                pictureBox2.Visible = false;
-                pictureBox3.Visible = false;
-                pictureBox4.Visible = false;
-                pictureBox5.Visible = false;
+                pictureBox1.Visible = true;
+                pictureBox2.Visible = true;
+                pictureBox3.Visible = true;
+                pictureBox4.Visible = true;
+                pictureBox5.Visible = true;
             }
             else
             {
-                LEDSettinglabel.Visible = false;
+                LEDSettinglabel.Visible = true;
                 pictureBox1.Visible = false;
                 pictureBox2.Visible = false;
                 pictureBox3.Visible = false;
@@ -739,11 +740,11 @@ namespace PrinterControl
             }
             else
             {
-                // The up-down holds one decimal place, so the value is scaled by ten and only the
-                // low two bytes are sent. With the default range of 10.0 to 100.0 the result is at
-                // most 1000, which fits. For example, 100 gives 1000 = 0x03E8, which is sent as
-                // 0xE8, 0x03.
-                int transportParam = (int)TransportLowNumericUpDown.Value * 10;
+                // The up-down holds one decimal place, so the value is scaled by ten, fraction
+                // included, and only the low two bytes are sent. With the range of 10.0 to 210.0
+                // the result is at most 2100, which fits. For example, 100 gives 1000 = 0x03E8,
+                // which is sent as 0xE8, 0x03.
+                int transportParam = (int)(TransportLowNumericUpDown.Value * 10);
                 //int型の変数から1バイトずつ取り出して格納
                 byte[] array = BitConverter.GetBytes(transportParam);
 
