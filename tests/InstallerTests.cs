@@ -243,6 +243,21 @@ namespace Tests
                 Assert.Equal(new[] { Serial + "(USB)" }, InstallerRun.Queues());
                 Assert.Contains("デバイスの修復が完了しました", run.Dialogs);
             }
+            // A station printer is repaired from the wired panel, its address entered again.
+            InstallerRun.SetQueues(Serial + "(STA)");
+            using (InstallerRun run = new InstallerRun())
+            {
+                InstallerRun.Click(run.Get<ActionSelect>("actionSelect1").SelectActionNextmetroTile);
+                PrinterSelect select = run.Get<PrinterSelect>("printerSelect1");
+                select.PrinterSelectmetroComboBox.SelectedIndex = 0;
+                InstallerRun.Click(select.PrinterSelectNextmetroTile);
+                Station station = run.Get<Station>("station1");
+                Assert.True(station.WlanStationCabletextBox.Visible);
+                station.WlanStationCabletextBox.Text = "127.0.0.1";
+                InstallerRun.Click(station.WlanStationInstallmetroTile);
+                Assert.Equal(new[] { Serial + "(STA)" }, InstallerRun.Queues());
+                Assert.Equal(new[] { "デバイスの修復が完了しました" }, run.Dialogs);
+            }
         }
     
         static void WithPnpDevices(string lines, Action action)

@@ -277,8 +277,8 @@ namespace Tests
                 Assert.Equal(new[] { 192, 168, 4, 20 }, new[] { main.Terminal.IPv4Address1, main.Terminal.IPv4Address2, main.Terminal.IPv4Address3, main.Terminal.IPv4Address4 });
                 Assert.Equal("192.168.4.20", PrinterControlTests.Field<Control>(network, "DHCPIPmetroTextBox").Text);
                 // Every byte of the Bluetooth address and link key is shown and logged with both digits.
-                Assert.Equal("00A0B0C0D0E0" + new string('0', 12), PrinterControlTests.Field<Control>(network, "TargetBluetoothAddressTextBox").Text);
-                Assert.Equal("00112233445566778899AABBCCDDEEFF" + new string('0', 32), PrinterControlTests.Field<Control>(network, "TArgetBluetoothLinkKeyTextBox").Text);
+                Assert.Equal("00A0B0C0D0E0", PrinterControlTests.Field<Control>(network, "TargetBluetoothAddressTextBox").Text);
+                Assert.Equal("00112233445566778899AABBCCDDEEFF", PrinterControlTests.Field<Control>(network, "TArgetBluetoothLinkKeyTextBox").Text);
                 File.Delete(log);
                 SettingsRun.Press(SettingsRun.Page<ValidationControl>(main, "validationControl1"), "OutputFileErrorbutton_Click");
             });

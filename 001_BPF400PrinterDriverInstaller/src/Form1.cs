@@ -2157,6 +2157,8 @@ namespace BP_F400_PrinterDriver_Installer
                     // Station repair goes straight to the station panel with the wired option, so
                     // the user enters the IP address again.
                     station1.Visible = true;
+                    station1.WlanStationCablegroupBox.Visible = true;
+                    station1.WlanStationCablegroupBox.BringToFront();
                 }
 
                 ComboBoxVisble();

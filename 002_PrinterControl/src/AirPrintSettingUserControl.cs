@@ -488,7 +488,6 @@ namespace PrinterControl
             }
             
 
-            InputMissTabActive();
             return tabcheck;
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 namespace PrinterControl
@@ -724,14 +725,16 @@ namespace PrinterControl
             #region Bluetooth TAB
             // Cleared because the loop below only appends.
             TargetBluetoothAddressTextBox.Text = "";
-            foreach (var i in Terminal.TargetBTAddress)
+            // The address is the field's first six bytes and the link key its first sixteen, as the
+            // boxes hold them; the rest of each field is the padding that StringToBytes adds.
+            foreach (var i in Terminal.TargetBTAddress.Take(6))
             {
                 // Each element is converted to two hex digits and appended with no separator.
                 TargetBluetoothAddressTextBox.Text += i.ToString("X2");
             }
             // Cleared because the loop below only appends.
             TArgetBluetoothLinkKeyTextBox.Text = "";
-            foreach (var i in Terminal.LinkKey)
+            foreach (var i in Terminal.LinkKey.Take(16))
             {
                 TArgetBluetoothLinkKeyTextBox.Text += i.ToString("X2");
             }
