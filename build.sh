@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 need=()
-for p in mono-complete xvfb xauth socat gcc cups iproute2; do
+for p in mono-complete xvfb xauth socat gcc cups iproute2 procps; do
     dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
 done
 if [ ${#need[@]} -gt 0 ]; then

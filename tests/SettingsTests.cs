@@ -276,7 +276,7 @@ namespace Tests
                 Assert.Equal(new object[] { "Office", 192, 20, "4321" }, new object[] { main.Terminal.SSID.TrimEnd('\0'), main.Terminal.IPAddress1, main.Terminal.IPAddress4, main.Terminal.PINcode.TrimEnd('\0') });
                 Assert.Equal(new[] { 192, 168, 4, 20 }, new[] { main.Terminal.IPv4Address1, main.Terminal.IPv4Address2, main.Terminal.IPv4Address3, main.Terminal.IPv4Address4 });
                 Assert.Equal("192.168.4.20", PrinterControlTests.Field<Control>(network, "DHCPIPmetroTextBox").Text);
-                // Every byte of the Bluetooth address and link key is shown and logged with both digits.
+                // The Bluetooth address and link key are shown, and the address logged, two digits a byte.
                 Assert.Equal("00A0B0C0D0E0", PrinterControlTests.Field<Control>(network, "TargetBluetoothAddressTextBox").Text);
                 Assert.Equal("00112233445566778899AABBCCDDEEFF", PrinterControlTests.Field<Control>(network, "TArgetBluetoothLinkKeyTextBox").Text);
                 File.Delete(log);

@@ -2480,8 +2480,8 @@ namespace BP_F400_PrinterDriver_Installer
 
         bool TCPReceive()
         {
-            // Waits until at least one byte is waiting, for three seconds at most: a printer that
-            // sends nothing leaves an empty reply, which fails below.
+            // Waits for the reply's first byte, three seconds at most: a printer that sends
+            // nothing leaves an empty reply, which fails below.
             DateTime limit = DateTime.Now.AddSeconds(3);
             do
             {
