@@ -8,7 +8,7 @@ namespace PrinterControl
 {
     public partial class NetworkSettingUserControl : System.Windows.Forms.UserControl
     {
-        //@@#1774 2018/12/28 USBのみ対応モードのUI処理を追加
+        //USBのみ対応モードのUI処理
         private void USBOnlyUI(bool isusbonly) 
         {
             // Outside USB-only mode, fields are unlocked subject to role. In USB-only mode every
@@ -28,7 +28,7 @@ namespace PrinterControl
                 WPSpinTextBox.ForeColor = System.Drawing.Color.White;
                 WPSbssidTextBox.ReadOnly = false;
                 WPSbssidTextBox.ForeColor = System.Drawing.Color.White;
-                //@@#1777 2018/12/28 AdminまたはSeriveの場合のみ選択可
+                //AdminまたはSeriveの場合のみ選択可
                 if(Authority == "User")
                 {
                     APmodePasswordmetroTextBox.ReadOnly = true;
@@ -75,7 +75,7 @@ namespace PrinterControl
                     DHCPGateWaymetroTextBox.ReadOnly = false;
                     DHCPGateWaymetroTextBox.ForeColor = System.Drawing.Color.White;
                     DHCPPortmetroTextBox.ReadOnly = true;
-                    //@@#1777 2019/01/26 ポートは入力不可です。
+                    //ポートは入力不可です。
                     DHCPPortmetroTextBox.ForeColor = System.Drawing.Color.Gray;
                     DHCPIPv6metroTextBox.ReadOnly = true;
                     DHCPIPv6metroTextBox.ForeColor = System.Drawing.Color.Gray;
@@ -563,7 +563,7 @@ namespace PrinterControl
             }
         }
 
-        //@@#1774 1/28 ■SJ_003■USB専用モードをタブに反映
+        //USB専用モードをタブに反映
         private void AuthorityChangeToTab()
         {
             // The USB-only tab is added only for "Service" and "AdminUser".
@@ -593,7 +593,7 @@ namespace PrinterControl
             // SelectedIndex raises SelectedIndexChanged.
             SelectChiper(enc);
         }
-        //@@#1770 2018/12/25 暗号化して暗号のインデックスを選択する
+        //暗号化して暗号のインデックスを選択する
         private void SelectChiper(int enc)
         {
             // Only a stored AES cipher with enc 0 selects index 1, because AES sits at index 1 of
@@ -677,7 +677,7 @@ namespace PrinterControl
             UpdateChiper(ciper, 2);
         }
 
-        //@@#1770 暗号化のデフォルト処理
+        //暗号化のデフォルト処理
         private void EncryptionDefault()
         {
             String[] ciper = { "TKIP", "AES", "TKIP+AES" };
