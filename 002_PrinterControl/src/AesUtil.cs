@@ -21,8 +21,8 @@ namespace PrinterControl
 			//旧フレームワークのAESは無くなったらしいので、変わりにAesManaged使っとけってあった
 			using (var aes = new AesManaged())
 			{
-				aes.KeySize = 128;
-				aes.BlockSize = 128;
+				aes.KeySize = KEY_SIZE;
+				aes.BlockSize = BLOCK_SIZE;
 				aes.Mode = CipherMode.CBC;
 				// The key needs exactly 16 UTF-8 bytes for 128 bits.
 				aes.Key = Encoding.UTF8.GetBytes(AES_KEY);
@@ -60,8 +60,8 @@ namespace PrinterControl
 			//旧フレームワークのAESは無くなったらしいので、変わりにAesManaged使っとけってあった
 			using (var aes = new AesManaged())
 			{
-				aes.KeySize = 128;
-				aes.BlockSize = 128;
+				aes.KeySize = KEY_SIZE;
+				aes.BlockSize = BLOCK_SIZE;
 				aes.Mode = CipherMode.CBC;
 				aes.Key = Encoding.UTF8.GetBytes(AES_KEY);
 

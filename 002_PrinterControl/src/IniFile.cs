@@ -38,8 +38,7 @@ namespace PrinterControl
         public bool IsUsePasswordBool = true;
 
         /// <summary>
-        /// Every getter below passes the literal "Detail" instead of this field. Changing one
-        /// section name without the other splits reads from writes.
+        /// Every value is read and written under this section.
         /// </summary>
         public string Section = "Detail";
         public string AuthorityKey = "Authority";
@@ -49,7 +48,7 @@ namespace PrinterControl
         /// This value must equal the member name IsUsePassword, because GetIsUsePassword looks the
         /// key up through GetName.
         /// </summary>
-        public string IsUsePasswrodKey = "IsUsePassword";
+        public string IsUsePasswordKey = "IsUsePassword";
         public AesUtil aesUtil = new AesUtil();
 
         public string Authority { get; set; }
@@ -96,7 +95,7 @@ namespace PrinterControl
         {
             // The key is taken from the property name, so renaming Authority also changes which
             // key is read. It must keep matching AuthorityKey.
-            Authority = GetIniValue(IniFilePath, String.Format("Detail"), GetName(() => Authority));
+            Authority = GetIniValue(IniFilePath, Section, GetName(() => Authority));
         }
 
         /// <summary>
@@ -105,7 +104,7 @@ namespace PrinterControl
         public void GetModeString()
         {
             // The key comes from the property name and must keep matching ModeKey ("Mode").
-            Mode = GetIniValue(IniFilePath, String.Format("Detail"), GetName(() => Mode));
+            Mode = GetIniValue(IniFilePath, Section, GetName(() => Mode));
         }
 
         /// <summary>
@@ -115,7 +114,7 @@ namespace PrinterControl
         {
             // The key comes from the field name and must keep matching PasswordKey. The stored
             // text is the encrypted form written by WriteNewPassword.
-            Password = GetIniValue(IniFilePath, String.Format("Detail"), GetName(() => Password));
+            Password = GetIniValue(IniFilePath, Section, GetName(() => Password));
             //復号化する
             Password = aesUtil.Decode(Password);
         }
@@ -125,7 +124,7 @@ namespace PrinterControl
         /// </summary>
         public void GetIsUsePassword()
         {
-            IsUsePassword = GetIniValue(IniFilePath, String.Format("Detail"), GetName(() => IsUsePassword));
+            IsUsePassword = GetIniValue(IniFilePath, Section, GetName(() => IsUsePassword));
             // The match is exact and case-sensitive, pairing with bool.ToString() in
             // WriteIsUsePassword. "true", an empty value or a missing key all give false.
             if (IsUsePassword == "True")
@@ -278,7 +277,7 @@ namespace PrinterControl
         public void WriteIsUsePassword(bool isusepassword)
         {
             // This writes "True" or "False", which is the exact text GetIsUsePassword tests for.
-            WriteKey(IsUsePasswrodKey, isusepassword.ToString());
+            WriteKey(IsUsePasswordKey, isusepassword.ToString());
         }
     }
 }
