@@ -23,7 +23,7 @@ namespace PrinterControl
         /// <summary>
         /// 패킷 순서번호
         /// </summary>
-        public byte Serialnumber { get; set; }
+        public byte SequenceNumber { get; set; }
 
         /// <summary>
         /// Status uart 상태값
@@ -53,43 +53,43 @@ namespace PrinterControl
         /// <summary>
         /// 프린터로 부터 받은 값을 컨버팅 한다.
         /// </summary>
-        /// <param name="sendpacket">받은 패킷</param>
-        public void ReceiveData(byte[] sendpacket)
+        /// <param name="receivepacket">받은 패킷</param>
+        public void ReceiveData(byte[] receivepacket)
         {
-            // Frame layout read here: 0 STX, 1 command, 2 sub command, 3 serial number, 4 status,
+            // Frame layout read here: 0 STX, 1 command, 2 sub command, 3 sequence number, 4 status,
             // 5-6 data long, 7 up to Length-3 data, then ETX and checksum as the last two bytes. A
             // reply shorter than 9 bytes throws.
             DataLong = new byte[2];
 
-            STX = sendpacket[0];
-            Command = sendpacket[1];
-            SubCommand = sendpacket[2];
-            Serialnumber = sendpacket[3];
-            Status = sendpacket[4];
-            DataLong[0] = sendpacket[5];
-            DataLong[1] = sendpacket[6];
-            Data = GetData(sendpacket);            
-            ETX = sendpacket[sendpacket.Length - 2];            
-            CheckSum = sendpacket[sendpacket.Length - 1];
+            STX = receivepacket[0];
+            Command = receivepacket[1];
+            SubCommand = receivepacket[2];
+            SequenceNumber = receivepacket[3];
+            Status = receivepacket[4];
+            DataLong[0] = receivepacket[5];
+            DataLong[1] = receivepacket[6];
+            Data = GetData(receivepacket);            
+            ETX = receivepacket[receivepacket.Length - 2];            
+            CheckSum = receivepacket[receivepacket.Length - 1];
         }
 
         /// <summary>
         /// 데이터를 짤라서 리턴해준다
         /// </summary>
-        /// <param name="sendpacket">받은 패킷</param>
+        /// <param name="receivepacket">받은 패킷</param>
         /// <returns>데이터 부분</returns>
-        public byte[] GetData(byte[] sendpacket)
+        public byte[] GetData(byte[] receivepacket)
         {
             // Data is everything between the 7-byte header and the 2-byte trailer, so Length-9
             // bytes. A 12-byte reply gives indices 7, 8 and 9. The range test stops copying before
             // ETX.
-            byte[] Data = new byte[sendpacket.Length - 9];
+            byte[] Data = new byte[receivepacket.Length - 9];
             int arraycnt = 0;
-            for (int i = 0; i <= sendpacket.Length; i++)
+            for (int i = 0; i <= receivepacket.Length; i++)
             {
-                if (i >= 7 && !(i > sendpacket.Length - 3))
+                if (i >= 7 && !(i > receivepacket.Length - 3))
                 {
-                    Data[arraycnt] = sendpacket[i];
+                    Data[arraycnt] = receivepacket[i];
                     arraycnt = arraycnt + 1;
                 }
             }
@@ -98,9 +98,9 @@ namespace PrinterControl
         /// <summary>
         /// 플래쉬메모리 읽어올때만 사용되는것임
         /// </summary>
-        /// <param name="senddata">받은 데이터</param>
+        /// <param name="receivedata">받은 데이터</param>
         /// <returns>앞 2바이트를 뺀 256바이트</returns>
-        public byte[] GetFlashData(byte[] senddata)
+        public byte[] GetFlashData(byte[] receivedata)
         {
             // Drops the first two bytes and copies indices 2 to 257, so the input needs at least
             // 258 bytes. Anything after index 257 is ignored.
@@ -110,7 +110,7 @@ namespace PrinterControl
             {
                 if (i != 0 && !(i == 1))
                 {
-                    Data[arraycnt] = senddata[i];
+                    Data[arraycnt] = receivedata[i];
                     arraycnt = arraycnt + 1;
                 }
             }

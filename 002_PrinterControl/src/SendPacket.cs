@@ -22,7 +22,7 @@ namespace PrinterControl
         /// <summary>
         /// 패킷 순서번호
         /// </summary>
-        public byte Serialnumber { get; set; }
+        public byte SequenceNumber { get; set; }
 
         /// <summary>
         /// 프린터 분기 값
@@ -55,7 +55,7 @@ namespace PrinterControl
                             byte stx,
                             byte command,
                             byte subcommand,
-                            byte seralnumber,
+                            byte sequencenumber,
                             byte fixe,
                             byte[] datalong,                            
                             byte etx)
@@ -63,14 +63,10 @@ namespace PrinterControl
             // Sum of every header byte plus ETX, with data bytes left out, so this only fits
             // packets without data. Example: command 0x10, sub command 0x01 and the rest zero give
             // 0x02+0x10+0x01+0x03 = 0x16.
-            int checkSumCalc = 0x00;
-
-            checkSumCalc = stx + command + subcommand + seralnumber + fixe + datalong[0] + datalong[1] + etx;
+            int checkSumCalc = stx + command + subcommand + sequencenumber + fixe + datalong[0] + datalong[1] + etx;
 
             // The cast keeps only the low 8 bits, so a sum of 0x112 becomes 0x12.
-            byte checkSum =  (byte) (unchecked((byte) checkSumCalc) & 0xFF);
-            
-            return checkSum;
+            return unchecked((byte)checkSumCalc);
         }
 
         /// <summary>
@@ -81,31 +77,27 @@ namespace PrinterControl
                             byte stx,
                             byte command,
                             byte subcommand,
-                            byte seralnumber,
+                            byte sequencenumber,
                             byte fixe,
                             byte[] datalong,                            
                             byte etx,
                             byte[] data)
         {
-            int checkSumCalc = 0x00;
-
-            checkSumCalc = stx + command + subcommand + seralnumber + fixe + datalong[0] + datalong[1] + etx;
+            int checkSumCalc = stx + command + subcommand + sequencenumber + fixe + datalong[0] + datalong[1] + etx;
 
             foreach(byte d in data)
             {
                 checkSumCalc = checkSumCalc + d;
             }
 
-            byte checkSum = (byte)(unchecked((byte)checkSumCalc) & 0xFF);
-
-            return checkSum;
+            return unchecked((byte)checkSumCalc);
         }
 
 
         /// <summary>
         /// 전송을 위해 패킷을 생성한다.
         /// </summary>        
-        public byte[] CreateData(byte[] senddata, byte stx, byte command, byte subcommand, byte serialnumber, byte fixe, byte etx, byte checksum, byte[] datalong, byte[] data)
+        public byte[] CreateData(byte[] senddata, byte stx, byte command, byte subcommand, byte sequencenumber, byte fixe, byte etx, byte checksum, byte[] datalong, byte[] data)
         {
             // senddata must already be 9 + data length bytes. Indices 7 through Length-3 take
             // data[i - 7]. With a 9-byte array that range is empty and data is never read, so a
@@ -115,7 +107,7 @@ namespace PrinterControl
                 if (i == 0) { senddata[i] = stx; }
                 else if (i == 1) { senddata[i] = command; }
                 else if (i == 2) { senddata[i] = subcommand; }
-                else if (i == 3) { senddata[i] = serialnumber; }
+                else if (i == 3) { senddata[i] = sequencenumber; }
                 else if (i == 4) { senddata[i] = fixe; }
                 else if (i == 5) { senddata[i] = datalong[0]; }
                 else if (i == 6) { senddata[i] = datalong[1]; }
@@ -135,7 +127,7 @@ namespace PrinterControl
         /// </summary>
         /// <param name="command">명령</param>
         /// <param name="subcommand">서브 명령</param>
-        /// <param name="serialnumber">패킷 순서번호</param>
+        /// <param name="sequencenumber">패킷 순서번호</param>
         /// <param name="datalong1">데이터 롱 첫 바이트</param>
         /// <param name="datalong2">데이터 롱 둘째 바이트</param>
         /// <param name="data">데이터 (없으면 null)</param>
@@ -143,7 +135,7 @@ namespace PrinterControl
         public byte[] CreateSendPacket(
                         byte command,
                         byte subcommand,
-                        byte serialnumber,
+                        byte sequencenumber,
                         byte datalong1,
                         byte datalong2,
                         byte[] data)
@@ -168,7 +160,7 @@ namespace PrinterControl
             this.SubCommand = subcommand;
 
             // 패킷 순서번호
-            this.Serialnumber = serialnumber ;
+            this.SequenceNumber = sequencenumber;
 
             // 프린터 분기 값
             this.Fixed = 0;
@@ -188,13 +180,13 @@ namespace PrinterControl
             // CreateData take their values from them.
             if (data == null)
             {
-                this.CheckSum = CreateCheckSum(STX, Command, SubCommand, Serialnumber, Fixed, DataLong, ETX);
-                return CreateData(senddata, STX, Command, SubCommand, Serialnumber, Fixed, ETX, CheckSum, DataLong, Data);
+                this.CheckSum = CreateCheckSum(STX, Command, SubCommand, SequenceNumber, Fixed, DataLong, ETX);
+                return CreateData(senddata, STX, Command, SubCommand, SequenceNumber, Fixed, ETX, CheckSum, DataLong, Data);
             }
             else
             {
-                this.CheckSum = CreateCheckSumForSetting(STX, Command, SubCommand, Serialnumber, Fixed, DataLong, ETX, Data);
-                return CreateData(senddata, STX, Command, SubCommand, Serialnumber, Fixed, ETX, CheckSum, DataLong, Data);
+                this.CheckSum = CreateCheckSumForSetting(STX, Command, SubCommand, SequenceNumber, Fixed, DataLong, ETX, Data);
+                return CreateData(senddata, STX, Command, SubCommand, SequenceNumber, Fixed, ETX, CheckSum, DataLong, Data);
             }
         }
     }

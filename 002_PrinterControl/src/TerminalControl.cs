@@ -26,9 +26,7 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] GetBatteryState()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x06, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x06, 0x0000, 0x0000, 0x00, null);
 
         }
 
@@ -38,9 +36,7 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] LightIntensityAdjustment()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x1F, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x1F, 0x0000, 0x0000, 0x00, null);
         }
 
         /// <summary>
@@ -49,9 +45,7 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] GetTerminalVersion()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x20, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x20, 0x0000, 0x0000, 0x00, null);
         }
 
         #endregion
@@ -67,12 +61,10 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingReadoutforUserReadWrite()
         {
-            SendPacket SP = new SendPacket();
             // The read uses 0x21 and the write uses 0x22. The other settings follow the same
             // read-then-write pairing: 0x24/0x25, 0x26/0x27, 0x30/0x31, 0x32/0x33, 0x34/0x35,
             // 0x36/0x37 and 0x38/0x39.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x21, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x21, 0x0000, 0x0000, 0x00, null);
 
         }
 
@@ -82,11 +74,9 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingforUserReadWrite(string pincode, int autopoweroff, int printerpoweroff, string securitymode, int paddingex, int lengthcorrection, int padding)
         {
-            byte[] UserD = SendSetData.ConvertByteTerminalSettingforUserReadWrite(pincode, autopoweroff, printerpoweroff, securitymode, paddingex, lengthcorrection, padding);
-            SendPacket SP = new SendPacket();
+            byte[] data = SendSetData.ConvertByteTerminalSettingforUserReadWrite(pincode, autopoweroff, printerpoweroff, securitymode, paddingex, lengthcorrection, padding);
             // 0x0020 is 32, the size of the user record.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x22, 0x0000, 0x0020, 0x00, UserD);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x22, 0x0000, 0x0020, 0x00, data);
         }
 
         #endregion
@@ -99,9 +89,7 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingReadoutforAdministratorWrite()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x24, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x24, 0x0000, 0x0000, 0x00, null);
         }
 
         /// <summary>
@@ -110,11 +98,9 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingforAdministratorWrite(string sirialnumber, int padding)
         {
-            byte[] Admini = SendSetData.ConvertbyteTerminalSettingforAdministratorWrite(sirialnumber, padding);
-            SendPacket SP = new SendPacket();
+            byte[] data = SendSetData.ConvertbyteTerminalSettingforAdministratorWrite(sirialnumber, padding);
             // 0x0010 is 16: a 9-byte serial number and 7 bytes of padding.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x25, 0x0000, 0x0010, 0x00, Admini);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x25, 0x0000, 0x0010, 0x00, data);
         }
 
         #endregion
@@ -127,9 +113,7 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingReadoutforAdministratorReadWrite()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x26, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x26, 0x0000, 0x0000, 0x00, null);
         }
 
         /// <summary>
@@ -138,11 +122,9 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingforAdministratorReadWrite(byte[] targetbtsaddress, string version, byte[] linkkey, uint totalprint, uint sleeptime, uint aftertiptuning, int keytype, int usbonly, int disablewlanbutton, string reserve, int papersensorlightvolt, int motortorquevolt, int printtorauevolt, string reserve2, string writeflag)
         {
-            byte[] BEandUR = SendSetData.ConvertTerminalSettingforAdministratorReadWrite(targetbtsaddress, version, linkkey, totalprint, sleeptime, aftertiptuning, keytype, usbonly, disablewlanbutton, reserve, papersensorlightvolt, motortorquevolt, printtorauevolt, reserve2, writeflag);
-            SendPacket SP = new SendPacket();
+            byte[] data = SendSetData.ConvertTerminalSettingforAdministratorReadWrite(targetbtsaddress, version, linkkey, totalprint, sleeptime, aftertiptuning, keytype, usbonly, disablewlanbutton, reserve, papersensorlightvolt, motortorquevolt, printtorauevolt, reserve2, writeflag);
             // 0x0050 is 80, the administrator read/write record.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x27, 0x0000, 0x0050, 0x00, BEandUR);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x27, 0x0000, 0x0050, 0x00, data);
         }
 
         #endregion
@@ -155,9 +137,7 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] GetEachSensorValue()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x2F, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x2F, 0x0000, 0x0000, 0x00, null);
         }
 
         /// <summary>
@@ -166,9 +146,7 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingReadoutforWlanReadWrite()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x30, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x30, 0x0000, 0x0000, 0x00, null);
         }
 
         /// <summary>
@@ -177,11 +155,9 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingforWlanReadWrite(string SSID, string Encryption, string Cipher, string Pass, string WPSConfig, string WPSpin, byte[] WPSbssid, int APModeFrequency, int APpadding, int RomingEnable, int RomingThreshold, int ScanThreshold, int APConnect, int APConnectPadding)
         {
-            byte[] WLan = SendSetData.ConvertTerminalSettingforWlanReadWrite(SSID, Encryption, Cipher, Pass, WPSConfig, WPSpin, WPSbssid, APModeFrequency, APpadding, RomingEnable, RomingThreshold, ScanThreshold, APConnect, APConnectPadding);
-            SendPacket SP = new SendPacket();
+            byte[] data = SendSetData.ConvertTerminalSettingforWlanReadWrite(SSID, Encryption, Cipher, Pass, WPSConfig, WPSpin, WPSbssid, APModeFrequency, APpadding, RomingEnable, RomingThreshold, ScanThreshold, APConnect, APConnectPadding);
             // 0x00A0 is 160, the WLAN record.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x31, 0x0000, 0x00A0, 0x00, WLan);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x31, 0x0000, 0x00A0, 0x00, data);
         }
 
         #endregion
@@ -194,9 +170,7 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingReadoutforIPAddressReadWrite32Byte()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x32, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x32, 0x0000, 0x0000, 0x00, null);
         }
 
         /// <summary>
@@ -205,12 +179,10 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingforIPAddressReadWrite32Byte(int IPAddress1, int IPAddress2, int IPAddress3, int IPAddress4, int SubnetMask1, int SubnetMask2, int SubnetMask3, int SubnetMask4, int GateWay1, int GateWay2, int GateWay3, int GateWay4, int IPv6, int IPpadding)
         {
-            byte[] IPAd = SendSetData.ConvertTerminalSettingforIPAddressReadWrite32Byte(IPAddress1, IPAddress2, IPAddress3, IPAddress4, SubnetMask1, SubnetMask2, SubnetMask3, SubnetMask4, GateWay1, GateWay2, GateWay3, GateWay4, IPv6, IPpadding);
-            SendPacket SP = new SendPacket();
+            byte[] data = SendSetData.ConvertTerminalSettingforIPAddressReadWrite32Byte(IPAddress1, IPAddress2, IPAddress3, IPAddress4, SubnetMask1, SubnetMask2, SubnetMask3, SubnetMask4, GateWay1, GateWay2, GateWay3, GateWay4, IPv6, IPpadding);
             // 0x0020 is 32: 12 bytes of IPv4 address, mask and gateway, 16 of IPv6 and 4 of
             // padding.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x33, 0x0000, 0x0020, 0x00, IPAd);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x33, 0x0000, 0x0020, 0x00, data);
         }
 
 
@@ -220,9 +192,7 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingReadoutforIPAddressReadWrite48Byte()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x34, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x34, 0x0000, 0x0000, 0x00, null);
         }
 
 
@@ -232,11 +202,9 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] TerminalSettingforIPAddressReadWrite48Byte(string Server, int PortNum, int DeviceNum, int DHCPEnable, int ServerReserve, int IPversion, int ConnectMode)
         {
-            byte[] IPAdd = SendSetData.ConvertTerminalSettingforIPAddressReadWrite48Byte(Server, PortNum, DeviceNum, DHCPEnable, ServerReserve, IPversion, ConnectMode);
-            SendPacket SP = new SendPacket();
+            byte[] data = SendSetData.ConvertTerminalSettingforIPAddressReadWrite48Byte(Server, PortNum, DeviceNum, DHCPEnable, ServerReserve, IPversion, ConnectMode);
             // 0x0030 is 48: a 40-byte string, two 2-byte numbers and four single bytes.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x35, 0x0000, 0x0030, 0x00, IPAdd);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x35, 0x0000, 0x0030, 0x00, data);
         }
 
         #endregion
@@ -247,9 +215,7 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] GetEachSensorValue2()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x3F, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x3F, 0x0000, 0x0000, 0x00, null);
         }
 
 
@@ -261,19 +227,15 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] GetAirPrintSetting()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x36, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x36, 0x0000, 0x0000, 0x00, null);
         }
 
 
         public byte[] SettingAirPrint(string DeviceName, string HostName, byte[] UUID)
         {
-            SendPacket SP = new SendPacket();
             byte[] data = SendSetData.ConvertTerminalSettingAirPrint(DeviceName, HostName, UUID);
             // 0x0090 is 144: two 64-byte names and a 16-byte UUID.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x37, 0x0000, 0x0090, 0x00, data);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x37, 0x0000, 0x0090, 0x00, data);
         }
         #endregion
 
@@ -281,18 +243,14 @@ namespace PrinterControl
 
         public byte[] GetSSL()
         {
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x38, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x38, 0x0000, 0x0000, 0x00, null);
         }
 
         public byte[] SettingSSL(byte sslvaild, byte selfproof, byte autoip, int padding, string position, string latitude, string longitude)
         {
-            SendPacket SP = new SendPacket();
             byte[] data = SendSetData.ConvertSSL(sslvaild, selfproof, autoip, padding, position, latitude, longitude);
             // 0x0084 is 132: four flag bytes, a 64-byte position and two 32-byte coordinates.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x39, 0x0000, 0x0084, 0x00, data);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x39, 0x0000, 0x0084, 0x00, data);
         }
 
         #endregion
@@ -302,11 +260,9 @@ namespace PrinterControl
 
         public byte[] GetNetWorkParameter()
         {
-            SendPacket SP = new SendPacket();
             // The reply has the 40-byte layout ConvertNetWorkParamerter reads, with address bytes
             // in reverse order.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x40, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x40, 0x0000, 0x0000, 0x00, null);
         }
 
         #endregion
@@ -325,9 +281,7 @@ namespace PrinterControl
             // argument.
             byte[] FlashEraseParameters = new byte[1];
             FlashEraseParameters[0] = FlashEraseParameter;
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x50, 0x0000, 0x0001, 0x00, FlashEraseParameters);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x50, 0x0000, 0x0001, 0x00, FlashEraseParameters);
         }
 
         /// <summary>
@@ -336,12 +290,10 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] FlashWriting(byte block, byte sector, byte[] data)
         {
-            SendPacket SP = new SendPacket();
-            byte[] Send = SendSetData.ConvertTerminalFlashWriting(block, sector, data);
+            byte[] record = SendSetData.ConvertTerminalFlashWriting(block, sector, data);
             // This is the only command here with 0x01 as the fifth argument. The fourth stays
             // 0x0002 whatever the length of data.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x51, 0x0000, 0x0002, 0x01, Send);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x51, 0x0000, 0x0002, 0x01, record);
         }
 
         /// <summary>
@@ -351,12 +303,10 @@ namespace PrinterControl
         public byte[] FlashReading(byte Block, byte Sector)
         {
             // The payload order is block first, then sector.
-            byte[] Send = new byte[2];
-            Send[0] = Block;
-            Send[1] = Sector;
-            SendPacket SP = new SendPacket();
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x52, 0x0000, 0x0002, 0x00, Send);
-            return (SendData);
+            byte[] data = new byte[2];
+            data[0] = Block;
+            data[1] = Sector;
+            return new SendPacket().CreateSendPacket(0x01, 0x52, 0x0000, 0x0002, 0x00, data);
         }
         #endregion
 
@@ -366,11 +316,9 @@ namespace PrinterControl
         /// <returns></returns>
         public byte[] Initialization()
         {
-            SendPacket SP = new SendPacket();
             // There is no payload. Once the printer accepts this, settings read earlier no longer
             // match it.
-            byte[] SendData = SP.CreateSendPacket(0x01, 0x41, 0x0000, 0x0000, 0x00, null);
-            return (SendData);
+            return new SendPacket().CreateSendPacket(0x01, 0x41, 0x0000, 0x0000, 0x00, null);
         }
     }
 }

@@ -10,21 +10,18 @@ namespace PrinterControl {
         /// <param name="updatefile">
         /// firmware upgrade file.
         /// </param>
-        /// <param name="serialnumber">
-        /// serial number.
+        /// <param name="sequencenumber">
+        /// sequence number.
         /// </param>
         /// <returns>
         /// send packet.
         /// </returns>
-        public byte[] UpdateStart(byte[] updatefile, byte serialnumber) {
+        public byte[] UpdateStart(byte[] updatefile, byte sequencenumber) {
 
             // Every builder in this class passes 0x0F first, and each uses its own second value:
             // 0xE0, 0xE2, 0xE3, 0xE7 or 0xE8.
-            SendPacket updatepacket = new SendPacket();
             // Only this builder passes a caller-given third argument; the others pass 0x00.
-            byte[] poppacket = updatepacket.CreateSendPacket(0x0F, 0xE0, serialnumber, 0x04, 0x00, updatefile);
-
-            return poppacket;
+            return new SendPacket().CreateSendPacket(0x0F, 0xE0, sequencenumber, 0x04, 0x00, updatefile);
         }
 
         /// <summary>
@@ -38,11 +35,8 @@ namespace PrinterControl {
         /// </returns>
         public byte[] UpdateComplete(byte[] valuesum) {
 
-            SendPacket updatepacket = new SendPacket();
             // The fourth argument is 0x01 here, 0x04 in UpdateStart and 0x00 in the others.
-            byte[] poppacket = updatepacket.CreateSendPacket(0x0F, 0xE2, 0x00, 0x01, 0x00, valuesum);
-
-            return poppacket;
+            return new SendPacket().CreateSendPacket(0x0F, 0xE2, 0x00, 0x01, 0x00, valuesum);
         }
 
 
@@ -54,11 +48,8 @@ namespace PrinterControl {
         /// </returns>
         public byte[] UpdateModeSetting() {
 
-            SendPacket updatepacket = new SendPacket();
             // Null is passed as the data for the three packets that carry no payload.
-            byte[] poppacket = updatepacket.CreateSendPacket(0x0F, 0xE3, 0x00, 0x00, 0x00, null);
-
-            return poppacket;
+            return new SendPacket().CreateSendPacket(0x0F, 0xE3, 0x00, 0x00, 0x00, null);
         }
 
         /// <summary>
@@ -69,10 +60,7 @@ namespace PrinterControl {
         /// </returns>
         public byte[] FlashErase() {
 
-            SendPacket updatepacket = new SendPacket();
-            byte[] poppacket = updatepacket.CreateSendPacket(0x0F, 0xE7, 0x00, 0x00, 0x00, null);
-
-            return poppacket;
+            return new SendPacket().CreateSendPacket(0x0F, 0xE7, 0x00, 0x00, 0x00, null);
         }
 
         /// <summary>
@@ -83,10 +71,7 @@ namespace PrinterControl {
         /// </returns>
         public byte[] UpdateModeConfirmation() {
 
-            SendPacket updatepacket = new SendPacket();
-            byte[] poppacket = updatepacket.CreateSendPacket(0x0F, 0xE8, 0x00, 0x00, 0x00, null);
-
-            return poppacket;
+            return new SendPacket().CreateSendPacket(0x0F, 0xE8, 0x00, 0x00, 0x00, null);
         }
     }
 }
