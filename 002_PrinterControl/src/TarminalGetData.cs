@@ -412,18 +412,18 @@ namespace PrinterControl
             int kTargetBTAddress = 0;
             int kVersionLength = 0;
             int kLinkKeyLength = 0;
-            int TotalPrint = 0;
-            int Sleep = 0;
-            int AfterTipTuning = 0;
-            int KeyEt = 0;
-            int USBOnly = 0;
-            int DisableWlanButton = 0;
-            int Reserveload = 0;
-            int PaperSensorLightVolt = 0;
-            int MotorTorqueVolt = 0;
-            int PrintTorqueVolt = 0;
-            int Reserve = 0;
-            int WriteFlag = 0;
+            int kTotalPrint = 0;
+            int kSleepTime = 0;
+            int kAfterTipTuning = 0;
+            int kKeyType = 0;
+            int kUSBOnly = 0;
+            int kDisableWlanButton = 0;
+            int kReserve = 0;
+            int kPaperSensorLightVolt = 0;
+            int kMotorTorqueVolt = 0;
+            int kPrintTorqueVolt = 0;
+            int kReserve2 = 0;
+            int kWriteFlag = 0;
 
 
             byte[] TargetBTAddress = new byte[12];
@@ -464,62 +464,62 @@ namespace PrinterControl
                 }
                 else if (i >= 48 && i <= 51)
                 {
-                    TotalPrintLength[TotalPrint] = data[i];
-                    TotalPrint++;
+                    TotalPrintLength[kTotalPrint] = data[i];
+                    kTotalPrint++;
                 }
                 else if (i >= 52 && i <= 55)
                 {
-                    SleepTimeLength[Sleep] = data[i];
-                    Sleep++;
+                    SleepTimeLength[kSleepTime] = data[i];
+                    kSleepTime++;
                 }
                 else if (i >= 56 && i <= 59)
                 {
-                    AfterTipTuningLength[AfterTipTuning] = data[i];
-                    AfterTipTuning++;
+                    AfterTipTuningLength[kAfterTipTuning] = data[i];
+                    kAfterTipTuning++;
                 }
                 else if (i == 60)
                 {
                     // The single-byte slots use a counter that is never incremented, so the index
                     // stays 0.
-                    KeyTypeByte[KeyEt] = data[i];
+                    KeyTypeByte[kKeyType] = data[i];
                 }
                 else if (i == 61)
                 {
-                    USBOnlyByte[USBOnly] = data[i];
+                    USBOnlyByte[kUSBOnly] = data[i];
                 }
                 else if (i == 62)
                 {
-                    DisableWlanButtonByte[DisableWlanButton] = data[i];
+                    DisableWlanButtonByte[kDisableWlanButton] = data[i];
                 }
                 else if (i == 63)
                 {
-                    Reservebyte[Reserveload] = data[i];
+                    Reservebyte[kReserve] = data[i];
                 }
                 else if (i == 64 || i == 65)
                 {
-                    PaperSensorLightVoltByte[PaperSensorLightVolt] = data[i];
-                    PaperSensorLightVolt++;
+                    PaperSensorLightVoltByte[kPaperSensorLightVolt] = data[i];
+                    kPaperSensorLightVolt++;
                 }
                 else if (i == 66 || i == 67)
                 {
-                    MotorTorqueVoltByte[MotorTorqueVolt] = data[i];
-                    MotorTorqueVolt++;
+                    MotorTorqueVoltByte[kMotorTorqueVolt] = data[i];
+                    kMotorTorqueVolt++;
                 }
                 else if (i == 68 || i == 69)
                 {
-                    PrintTorqueVoltByte[PrintTorqueVolt] = data[i];
-                    PrintTorqueVolt++;
+                    PrintTorqueVoltByte[kPrintTorqueVolt] = data[i];
+                    kPrintTorqueVolt++;
                 }
                 else if (i >= 70 && i <= 78)
                 {
-                    Reservebyte2[Reserve] = data[i];
-                    Reserve++;
+                    Reservebyte2[kReserve2] = data[i];
+                    kReserve2++;
                 }
                 else
                 {
                     // Every byte from 79 onward lands in this one slot. For a longer reply the
                     // last byte wins and nothing throws.
-                    WriteFlagByte[WriteFlag] = data[i];
+                    WriteFlagByte[kWriteFlag] = data[i];
                 }
             }
 
@@ -558,16 +558,16 @@ namespace PrinterControl
             int kEncryption = 0;
             int kCipher = 0;
             int kPass = 0;
-            int WPSconfig = 0;
+            int kWPSConfig = 0;
             int kWPSpin = 0;
             int kWPSbssid = 0;
-            int aPModeFrequency = 0;
-            int APpaddingpading = 0;
-            int RomingEnable = 0;
-            int CKoumingE = 0;
-            int ScanT = 0;
-            int aPConnect = 0;
-            int Supadding = 0;
+            int kAPModeFrequency = 0;
+            int kAPpadding = 0;
+            int kRomingEnable = 0;
+            int kRomingThreshold = 0;
+            int kScanThreshold = 0;
+            int kAPConnect = 0;
+            int kAPConnectPadding = 0;
 
 
             byte[] SSID = new byte[32];
@@ -609,8 +609,8 @@ namespace PrinterControl
                 }
                 else if (i >= 120 && i <= 123)
                 {
-                    WPSConfig[WPSconfig] = data[i];
-                    WPSconfig++;
+                    WPSConfig[kWPSConfig] = data[i];
+                    kWPSConfig++;
                 }
                 else if (i >= 124 && i <= 131)
                 {
@@ -624,39 +624,39 @@ namespace PrinterControl
                 }
                 else if (i >= 140 && i <= 141)
                 {
-                    APModeFrequency[aPModeFrequency] = data[i];
-                    aPModeFrequency++;
+                    APModeFrequency[kAPModeFrequency] = data[i];
+                    kAPModeFrequency++;
                 }
                 else if (i >= 142 && i <= 143)
                 {
-                    APpadding[APpaddingpading] = data[i];
-                    APpaddingpading++;
+                    APpadding[kAPpadding] = data[i];
+                    kAPpadding++;
                 }
                 else if (i == 144)
                 {
-                    RomingEnableL[RomingEnable] = data[i];
-                    RomingEnable++;
+                    RomingEnableL[kRomingEnable] = data[i];
+                    kRomingEnable++;
                 }
                 else if (i == 145)
                 {
-                    RomingThresholdL[CKoumingE] = data[i];
-                    CKoumingE++;
+                    RomingThresholdL[kRomingThreshold] = data[i];
+                    kRomingThreshold++;
                 }
                 else if (i == 146)
                 {
-                    ScanThresholdL[ScanT] = data[i];
-                    ScanT++;
+                    ScanThresholdL[kScanThreshold] = data[i];
+                    kScanThreshold++;
                 }
                 else if (i == 147)
                 {
 
-                    APConnectL[aPConnect] = data[i];
-                    aPConnect++;
+                    APConnectL[kAPConnect] = data[i];
+                    kAPConnect++;
                 }
                 else
                 {
-                    APConnectPaddingL[Supadding] = data[i];
-                    Supadding++;
+                    APConnectPaddingL[kAPConnectPadding] = data[i];
+                    kAPConnectPadding++;
                 }
             }
 
@@ -688,8 +688,8 @@ namespace PrinterControl
         /// </summary>
         public void ConvertTerminalSettingReadoutforIPAddressReadWrite32Byte(byte[] data)
         {
-            int kIPAddress1 = 0;
-            int kIPAddress2 = 0;
+            int ipv6Index = 0;
+            int ipPaddingIndex = 0;
 
             byte[] kgateWay1 = new byte[1];
             byte[] kgateWay2 = new byte[1];
@@ -774,13 +774,13 @@ namespace PrinterControl
                 }
                 else if (i >= 12 && i <= 27)
                 {
-                    kIPV6[kIPAddress1] = data[i];
-                    kIPAddress1++;
+                    kIPV6[ipv6Index] = data[i];
+                    ipv6Index++;
                 }
                 else if (i >= 28)
                 {
-                    Ipp[kIPAddress2] = data[i];
-                    kIPAddress2++;
+                    Ipp[ipPaddingIndex] = data[i];
+                    ipPaddingIndex++;
                 }
             }
 
@@ -811,9 +811,9 @@ namespace PrinterControl
         /// </summary>
         public void ConvertTerminalSettingReadoutforIPAddressReadWrite48Byte(byte[] data)
         {
-            int ka = 0;
-            int kb = 0;
-            int kc = 0;
+            int kAPmodePassword = 0;
+            int kPortNum = 0;
+            int kDeviceNum = 0;
             byte[] APmodePassword = new byte[40];
             byte[] PortNum = new byte[2];
             byte[] DeviceNum = new byte[2];
@@ -826,18 +826,18 @@ namespace PrinterControl
             {
                 if (i >= 0 && i <= 39)
                 {
-                    APmodePassword[ka] = data[i];
-                    ka++;
+                    APmodePassword[kAPmodePassword] = data[i];
+                    kAPmodePassword++;
                 }
                 if (i == 40 || i == 41)
                 {
-                    PortNum[kb] = data[i];
-                    kb++;
+                    PortNum[kPortNum] = data[i];
+                    kPortNum++;
                 }
                 if (i == 42 || i == 43)
                 {
-                    DeviceNum[kc] = data[i];
-                    kc++;
+                    DeviceNum[kDeviceNum] = data[i];
+                    kDeviceNum++;
                 }
                 if (i == 44)
                 {
@@ -1136,10 +1136,10 @@ namespace PrinterControl
         
 
         /// <summary>
-        /// Despite the name, this returns true when the arrays differ, in length or in any byte,
-        /// and false when they match. A null argument throws NullReferenceException.
+        /// Returns true when the arrays differ, in length or in any byte, and false when they
+        /// match. A null argument throws NullReferenceException.
         /// </summary>
-        public bool CompareByteArray(byte[] a, byte[] b)
+        public bool IsDifferentByteArray(byte[] a, byte[] b)
         {
             bool kAns = false;
             //長さチェック

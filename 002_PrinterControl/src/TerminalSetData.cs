@@ -403,24 +403,24 @@ namespace PrinterControl {
             }
 
             byte[] convertEncryption = new byte[12];
-            byte[] convertGroup2 = System.Text.Encoding.ASCII.GetBytes(Encryption);
+            byte[] convertEncryption2 = System.Text.Encoding.ASCII.GetBytes(Encryption);
             for (int cnt = 0; cnt < 12; cnt++) {
 
                 //文字数が12バイトの場合
-                if (convertGroup2.Length > cnt) {
-                    convertEncryption[cnt] = convertGroup2[cnt];
+                if (convertEncryption2.Length > cnt) {
+                    convertEncryption[cnt] = convertEncryption2[cnt];
                 } else {
                     convertEncryption[cnt] = 0;
                 }
             }
 
             byte[] convertCipher = new byte[12];
-            byte[] convertMember2 = System.Text.Encoding.ASCII.GetBytes(Cipher);
+            byte[] convertCipher2 = System.Text.Encoding.ASCII.GetBytes(Cipher);
             for (int cnt = 0; cnt < 12; cnt++) {
 
                 //文字数が12バイトの場合
-                if (convertMember2.Length > cnt) {
-                    convertCipher[cnt] = convertMember2[cnt];
+                if (convertCipher2.Length > cnt) {
+                    convertCipher[cnt] = convertCipher2[cnt];
                 } else {
                     convertCipher[cnt] = 0;
                 }
@@ -428,36 +428,36 @@ namespace PrinterControl {
 
             byte[] convertPass = new byte[64];
             // A pass of exactly 64 characters fills the field with no zero after it.
-            byte[] convertDevice2 = System.Text.Encoding.ASCII.GetBytes(Pass);
+            byte[] convertPass2 = System.Text.Encoding.ASCII.GetBytes(Pass);
             for (int cnt = 0; cnt < 64; cnt++) {
 
                 //文字数が64バイトの場合
-                if (convertDevice2.Length > cnt) {
-                    convertPass[cnt] = convertDevice2[cnt];
+                if (convertPass2.Length > cnt) {
+                    convertPass[cnt] = convertPass2[cnt];
                 } else {
                     convertPass[cnt] = 0;
                 }
             }
 
             byte[] convertWPSConfig = new byte[4];
-            byte[] convertReserve2 = System.Text.Encoding.ASCII.GetBytes(WPSConfig);
+            byte[] convertWPSConfig2 = System.Text.Encoding.ASCII.GetBytes(WPSConfig);
             for (int cnt = 0; cnt < 4; cnt++) {
 
                 //文字数が4バイトの場合
-                if (convertReserve2.Length > cnt) {
-                    convertWPSConfig[cnt] = convertReserve2[cnt];
+                if (convertWPSConfig2.Length > cnt) {
+                    convertWPSConfig[cnt] = convertWPSConfig2[cnt];
                 } else {
                     convertWPSConfig[cnt] = 0;
                 }
             }
 
             byte[] convertWPSpin = new byte[8];
-            byte[] convertWriteFlag2 = System.Text.Encoding.ASCII.GetBytes(WPSpin);
+            byte[] convertWPSpin2 = System.Text.Encoding.ASCII.GetBytes(WPSpin);
             for (int cnt = 0; cnt < 8; cnt++) {
 
                 //文字数が8バイトの場合
-                if (convertWriteFlag2.Length > cnt) {
-                    convertWPSpin[cnt] = convertWriteFlag2[cnt];
+                if (convertWPSpin2.Length > cnt) {
+                    convertWPSpin[cnt] = convertWPSpin2[cnt];
                 } else {
                     convertWPSpin[cnt] = 0;
                 }
@@ -466,12 +466,11 @@ namespace PrinterControl {
             byte[] convertWPSbssid = new byte[8];
             // WPSbssid is copied raw, at most 8 bytes, and must not be null. A 6-byte array leaves
             // bytes 138 and 139 zero.
-            byte[] convertCancelCondition2 = WPSbssid;
             for (int cnt = 0; cnt < 8; cnt++) {
 
                 //文字数が8バイトの場合
-                if (convertCancelCondition2.Length > cnt) {
-                    convertWPSbssid[cnt] = convertCancelCondition2[cnt];
+                if (WPSbssid.Length > cnt) {
+                    convertWPSbssid[cnt] = WPSbssid[cnt];
                 } else {
                     convertWPSbssid[cnt] = 0;
                 }
@@ -807,40 +806,37 @@ namespace PrinterControl {
         /// </summary>
         public byte[] ConvertTerminalSettingAirPrint(string devicename, string hostname, byte[] uuid) {
 
-            byte[] convertIPversion = new byte[64];
-            byte[] convertdevicename = System.Text.Encoding.ASCII.GetBytes(devicename);
+            byte[] convertDeviceName = new byte[64];
+            byte[] convertDeviceName2 = System.Text.Encoding.ASCII.GetBytes(devicename);
             for (int cnt = 0; cnt < 64; cnt++) {
 
                 //文字数が64バイトの場合
-                if (convertdevicename.Length > cnt) {
-                    convertIPversion[cnt] = convertdevicename[cnt];
+                if (convertDeviceName2.Length > cnt) {
+                    convertDeviceName[cnt] = convertDeviceName2[cnt];
                 } else {
-                    convertIPversion[cnt] = 0;
+                    convertDeviceName[cnt] = 0;
                 }
             }
 
-            byte[] convertReserve1 = new byte[64];
-            byte[] convertReserve = System.Text.Encoding.ASCII.GetBytes(hostname);
+            byte[] convertHostName = new byte[64];
+            byte[] convertHostName2 = System.Text.Encoding.ASCII.GetBytes(hostname);
             for (int cnt = 0; cnt < 64; cnt++) {
 
                 //文字数が64バイトの場合
-                if (convertReserve.Length > cnt) {
-                    convertReserve1[cnt] = convertReserve[cnt];
+                if (convertHostName2.Length > cnt) {
+                    convertHostName[cnt] = convertHostName2[cnt];
                 } else {
-                    convertReserve1[cnt] = 0;
+                    convertHostName[cnt] = 0;
                 }
             }
 
-            byte[] convertuuid = new byte[16];
-            // The 16-byte array is replaced by uuid itself, so uuid is neither padded nor cut. Its
-            // length sets the packet size, and a null uuid throws at the length sum.
-            convertuuid = uuid;
+            // uuid is neither padded nor cut. Its length sets the packet size, and a null uuid
+            // throws at the length sum.
+            byte[] terminaldata = new byte[convertDeviceName.Length + convertHostName.Length + uuid.Length];
 
-            byte[] terminaldata = new byte[convertIPversion.Length + convertReserve1.Length + convertuuid.Length];
-
-            convertIPversion.CopyTo(terminaldata, 0);
-            convertReserve1.CopyTo(terminaldata, convertIPversion.Length);
-            convertuuid.CopyTo(terminaldata, convertIPversion.Length + convertReserve1.Length);
+            convertDeviceName.CopyTo(terminaldata, 0);
+            convertHostName.CopyTo(terminaldata, convertDeviceName.Length);
+            uuid.CopyTo(terminaldata, convertDeviceName.Length + convertHostName.Length);
 
             return terminaldata;
         }
