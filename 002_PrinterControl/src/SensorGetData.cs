@@ -39,61 +39,61 @@ namespace PrinterControl
             // then Headrank, Cover, ChargeAdapter and WirelessSwitch as one byte each at 10 to 13.
             // Bytes past 13 are ignored. A shorter array leaves the missing fields at 0, because
             // new arrays start zeroed.
-            int i1 = 0, i2 = 0, i3 = 0, i4 = 0, i5 = 0;            
-            byte[] arr1 = new byte[2];  
-            byte[] arr2 = new byte[2];
-            byte[] arr3 = new byte[2];
-            byte[] arr4 = new byte[2];
-            byte[] arr5 = new byte[2];
-            byte[] arr6 = new byte[1];
-            byte[] arr7 = new byte[1];
-            byte[] arr8 = new byte[1];
-            byte[] arr9 = new byte[1];
+            int kBattery = 0, kHeadTemp = 0, kPaper = 0, kBoardTemp1 = 0, kBoardTemp2 = 0;            
+            byte[] batteryBytes = new byte[2];  
+            byte[] headTempBytes = new byte[2];
+            byte[] paperBytes = new byte[2];
+            byte[] boardTemp1Bytes = new byte[2];
+            byte[] boardTemp2Bytes = new byte[2];
+            byte[] headrankByte = new byte[1];
+            byte[] coverByte = new byte[1];
+            byte[] chargeAdapterByte = new byte[1];
+            byte[] wirelessSwitchByte = new byte[1];
 
             for( int i = 0 ; i < data.Length ; i++)
             {
                 if (!(i > 1))
                 {
-                    arr1[i1] = data[i];
-                    i1++;
+                    batteryBytes[kBattery] = data[i];
+                    kBattery++;
                 }
                 else if (i >= 2 && !(i > 3))
                 {
-                    arr2[i2] = data[i];
-                    i2++;
+                    headTempBytes[kHeadTemp] = data[i];
+                    kHeadTemp++;
                 }
                 else if (i >= 4 && !(i > 5))
                 {
-                    arr3[i3] = data[i];
-                    i3++;
+                    paperBytes[kPaper] = data[i];
+                    kPaper++;
                 }
                 else if (i >= 6 && !(i > 7))
                 {
-                    arr4[i4] = data[i];
-                    i4++;
+                    boardTemp1Bytes[kBoardTemp1] = data[i];
+                    kBoardTemp1++;
                 }
                 else if (i >= 8 && !(i > 9))
                 {
-                    arr5[i5] = data[i];
-                    i5++;
+                    boardTemp2Bytes[kBoardTemp2] = data[i];
+                    kBoardTemp2++;
                 }
-                else if (i == 10) { arr6[0] = data[i];  }
-                else if (i == 11) { arr7[0] = data[i];  }
-                else if (i == 12) { arr8[0] = data[i];  }
-                else if (i == 13) { arr9[0] = data[i];  }
+                else if (i == 10) { headrankByte[0] = data[i];  }
+                else if (i == 11) { coverByte[0] = data[i];  }
+                else if (i == 12) { chargeAdapterByte[0] = data[i];  }
+                else if (i == 13) { wirelessSwitchByte[0] = data[i];  }
             }
             // BitConverter follows the machine's byte order, which is little-endian on Windows
             // PCs, so the first byte is the low byte and 0x2C 0x01 reads as 300. Results range
             // from 0 to 65535.
-            Battery = System.BitConverter.ToUInt16(arr1, 0);
-            HeadTemp = System.BitConverter.ToUInt16(arr2, 0);
-            Paper = System.BitConverter.ToUInt16(arr3, 0);
-            BoradTemp1 = System.BitConverter.ToUInt16(arr4, 0);
-            BoradTemp2 = System.BitConverter.ToUInt16(arr5, 0);
-            Headrank = arr6[0];
-            Cover = arr7[0];
-            ChargeAdapter = arr8[0];
-            WirelessSwitch = arr9[0];
+            Battery = System.BitConverter.ToUInt16(batteryBytes, 0);
+            HeadTemp = System.BitConverter.ToUInt16(headTempBytes, 0);
+            Paper = System.BitConverter.ToUInt16(paperBytes, 0);
+            BoradTemp1 = System.BitConverter.ToUInt16(boardTemp1Bytes, 0);
+            BoradTemp2 = System.BitConverter.ToUInt16(boardTemp2Bytes, 0);
+            Headrank = headrankByte[0];
+            Cover = coverByte[0];
+            ChargeAdapter = chargeAdapterByte[0];
+            WirelessSwitch = wirelessSwitchByte[0];
         }
 
         // 버젼 별
@@ -107,82 +107,82 @@ namespace PrinterControl
             // BatteryCapa and BatteryChage after the first five. Four single bytes follow at 16 to
             // 19. Extra bytes are ignored, and a short array leaves missing fields at 0 as in the
             // first layout.
-            int i1 = 0, i2 = 0, i3 = 0, i4 = 0, i5 = 0, i6 = 0, i7 = 0, i8 = 0;            
-            byte[] arr1 = new byte[2];  //배열1
-            byte[] arr2 = new byte[2];
-            byte[] arr3 = new byte[2];
-            byte[] arr4 = new byte[2];
-            byte[] arr5 = new byte[2];
-            byte[] arr6 = new byte[2];
-            byte[] arr7 = new byte[2];
-            byte[] arr8 = new byte[2];
-            byte[] arr9 = new byte[1];
-            byte[] arr10 = new byte[1];
-            byte[] arr11 = new byte[1];
-            byte[] arr12 = new byte[1];
+            int kBattery = 0, kHeadTemp = 0, kPaper = 0, kBoardTemp1 = 0, kBoardTemp2 = 0, kBatteryTemp = 0, kBatteryCapa = 0, kBatteryCharge = 0;            
+            byte[] batteryBytes = new byte[2];
+            byte[] headTempBytes = new byte[2];
+            byte[] paperBytes = new byte[2];
+            byte[] boardTemp1Bytes = new byte[2];
+            byte[] boardTemp2Bytes = new byte[2];
+            byte[] batteryTempBytes = new byte[2];
+            byte[] batteryCapaBytes = new byte[2];
+            byte[] batteryChargeBytes = new byte[2];
+            byte[] headRankByte = new byte[1];
+            byte[] coverByte = new byte[1];
+            byte[] chargeAdapterByte = new byte[1];
+            byte[] wirelessSwitchByte = new byte[1];
 
             for (int i = 0; i < data.Length; i++)
             {
                 if (!(i > 1))
                 {
-                    arr1[i1] = data[i];
-                    i1++;
+                    batteryBytes[kBattery] = data[i];
+                    kBattery++;
                 }
                 else if (i >= 2 && !(i > 3))
                 {
-                    arr2[i2] = data[i];
-                    i2++;
+                    headTempBytes[kHeadTemp] = data[i];
+                    kHeadTemp++;
                 }
                 else if (i >= 4 && !(i > 5))
                 {
-                    arr3[i3] = data[i];
-                    i3++;
+                    paperBytes[kPaper] = data[i];
+                    kPaper++;
                 }
                 else if (i >= 6 && !(i > 7))
                 {
-                    arr4[i4] = data[i];
-                    i4++;
+                    boardTemp1Bytes[kBoardTemp1] = data[i];
+                    kBoardTemp1++;
                 }
                 else if (i >= 8 && !(i > 9))
                 {
-                    arr5[i5] = data[i];
-                    i5++;
+                    boardTemp2Bytes[kBoardTemp2] = data[i];
+                    kBoardTemp2++;
                 }
                 else if (i >= 10 && !(i > 11))
                 {
-                    arr6[i6] = data[i];
-                    i6++;
+                    batteryTempBytes[kBatteryTemp] = data[i];
+                    kBatteryTemp++;
                 }
                 else if (i >= 12 && !(i > 13))
                 {
-                    arr7[i7] = data[i];
-                    i7++;
+                    batteryCapaBytes[kBatteryCapa] = data[i];
+                    kBatteryCapa++;
                 }
                 else if (i >= 14 && !(i > 15))
                 {
-                    arr8[i8] = data[i];
-                    i8++;
+                    batteryChargeBytes[kBatteryCharge] = data[i];
+                    kBatteryCharge++;
                 }
-                else if (i == 16) { arr9[0] = data[i]; }
-                else if (i == 17) { arr10[0] = data[i]; }
-                else if (i == 18) { arr11[0] = data[i]; }
-                else if (i == 19) { arr12[0] = data[i]; }
+                else if (i == 16) { headRankByte[0] = data[i]; }
+                else if (i == 17) { coverByte[0] = data[i]; }
+                else if (i == 18) { chargeAdapterByte[0] = data[i]; }
+                else if (i == 19) { wirelessSwitchByte[0] = data[i]; }
             }
             // Results go only into the ...20 and ...2 properties plus HeadRank, so the values set
             // by ConvertGetEachSensorValue stay untouched. HeadRank here and Headrank there are
             // separate properties.
-            Battery20 = System.BitConverter.ToUInt16(arr1, 0);
-            HeadTemp20 = System.BitConverter.ToUInt16(arr2, 0);
-            Paper20 = System.BitConverter.ToUInt16(arr3, 0);
-            BoradTemp120 = System.BitConverter.ToUInt16(arr4, 0);
-            BoradTemp220 = System.BitConverter.ToUInt16(arr5, 0);
-            BatteryTemp = System.BitConverter.ToUInt16(arr6, 0);
-            BatteryCapa = System.BitConverter.ToUInt16(arr7, 0);
-            BatteryChage = System.BitConverter.ToUInt16(arr8, 0);
-            HeadRank = arr9[0];
-            Cover2 = arr10[0];
-            ChargeAdapter2 = arr11[0];
-            WirelessSwitch2 = arr12[0];
+            Battery20 = System.BitConverter.ToUInt16(batteryBytes, 0);
+            HeadTemp20 = System.BitConverter.ToUInt16(headTempBytes, 0);
+            Paper20 = System.BitConverter.ToUInt16(paperBytes, 0);
+            BoradTemp120 = System.BitConverter.ToUInt16(boardTemp1Bytes, 0);
+            BoradTemp220 = System.BitConverter.ToUInt16(boardTemp2Bytes, 0);
+            BatteryTemp = System.BitConverter.ToUInt16(batteryTempBytes, 0);
+            BatteryCapa = System.BitConverter.ToUInt16(batteryCapaBytes, 0);
+            BatteryChage = System.BitConverter.ToUInt16(batteryChargeBytes, 0);
+            HeadRank = headRankByte[0];
+            Cover2 = coverByte[0];
+            ChargeAdapter2 = chargeAdapterByte[0];
+            WirelessSwitch2 = wirelessSwitchByte[0];
         }
 
     }

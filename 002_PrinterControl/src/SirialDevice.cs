@@ -15,11 +15,11 @@ namespace PrinterControl {
             ArrayList devices = new ArrayList();
 
             //"(COM1 etc" ポートを取得するための特殊コマンド
-            Regex rex1 = new Regex(@"(COM[1-9][0-9]?[0-9]?)");
+            Regex comPortRegex = new Regex(@"(COM[1-9][0-9]?[0-9]?)");
             //USBCDC Device
-            Regex rex2 = new Regex(@"USB シリアル デバイス");
+            Regex usbSerialRegex = new Regex(@"USB シリアル デバイス");
             //Bluetooth Device
-            Regex rex3 = new Regex(@"Mobile Printer");
+            Regex mobilePrinterRegex = new Regex(@"Mobile Printer");
 
             ManagementClass mcPnPEntity = new ManagementClass("Win32_PnPEntity");
 
@@ -28,27 +28,27 @@ namespace PrinterControl {
             //全デバイスをブラウズ
             foreach (ManagementObject manageObj in manageObjCol) {
                 //プロパティ取得
-                var propert = manageObj.GetPropertyValue("Name");
+                var name = manageObj.GetPropertyValue("Name");
 
                 //プロパティが空だったら次のデバイスへ
-                if(propert == null) {
+                if(name == null) {
                     continue;
                 }
 
                 //文字列取得
-                string Property = propert.ToString();
+                string deviceName = name.ToString();
 
                 //プロパティ名が発見されたら
-                if (rex1.IsMatch(Property)) {
-                    if (rex2.IsMatch(Property)) {
+                if (comPortRegex.IsMatch(deviceName)) {
+                    if (usbSerialRegex.IsMatch(deviceName)) {
                         //ArrayListにポートコントローラ情報を追加
-                        devices.Add(Property);
+                        devices.Add(deviceName);
                     }
 
                     // This test runs separately from the USB test, so a name that matches both
                     // patterns is added twice.
-                    if(rex3.IsMatch(Property)) {
-                        devices.Add(Property);
+                    if(mobilePrinterRegex.IsMatch(deviceName)) {
+                        devices.Add(deviceName);
                     }
                 }
             }
@@ -56,8 +56,8 @@ namespace PrinterControl {
             if(devices.Count > 0) {
                 string[] deviceNames = new string[devices.Count];
                 int i = 0;
-                foreach(object tmp  in devices) {
-                    deviceNames[i++] = tmp.ToString();
+                foreach(object device  in devices) {
+                    deviceNames[i++] = device.ToString();
                 }
 
                 return deviceNames;
@@ -70,11 +70,9 @@ namespace PrinterControl {
         /// "Mobile Printer (COM5)" gives "COM5". If the name has no "(COM", IndexOf returns -1 and
         /// the whole name comes back with its ")" removed.
         /// </summary>
-        public string GetCOMNumber(string Property) {
-            int position = 0;
-            position = Property.IndexOf("(COM");
-            string comnumber = Property.Substring(position + 1).Replace(")", "");
-            return comnumber;
+        public string GetCOMNumber(string deviceName) {
+            int position = deviceName.IndexOf("(COM");
+            return deviceName.Substring(position + 1).Replace(")", "");
         }
     }
 }
