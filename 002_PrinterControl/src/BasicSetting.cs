@@ -230,9 +230,7 @@ namespace PrinterControl
 		/// </summary>
 		private decimal cVToV(int cV)
 		{
-			double pDecimal = (double)cV / 100;//0.01倍
-			Decimal d = System.Convert.ToDecimal(pDecimal);
-			return d;
+			return System.Convert.ToDecimal((double)cV / 100);//0.01倍
 		}
 		/// <summary>
 		/// Volts to centivolts, e.g. 1.71 becomes 171. With two decimal places the product is
@@ -240,15 +238,11 @@ namespace PrinterControl
 		/// </summary>
 		private int VToCv(decimal V)
 		{
-			int d = System.Convert.ToInt32(V * 100);
-			return d;
+			return System.Convert.ToInt32(V * 100);
 		}
-		private decimal LengthCorrectionStringToInt(int leng)
+		private decimal LengthCorrectionIntToDecimal(int leng)
 		{
-			double pDecimal = (double)leng / 10; //0.1倍
-			Decimal d = System.Convert.ToDecimal(pDecimal);
-			return d;
-
+			return System.Convert.ToDecimal((double)leng / 10); //0.1倍
 		}
 
 		//------------------------------------------------------------
@@ -476,15 +470,15 @@ namespace PrinterControl
 			bool bInputCheck = true;
 			//本体シリアル番号
 			bool bSerialNumberCheck = HanEiCheck(BodySerialNumberTextBox.Text);
-			string s= BodySerialNumberTextBox.Text;
-			if (!Check.isOneByteChar(s))
+			string serialNumber = BodySerialNumberTextBox.Text;
+			if (!Check.isOneByteChar(serialNumber))
 			{
 				InputMissOnPrinterSettingTab = true;
 				ErrorSirialNumberlabel.Visible = true;
 				ErrorSirialNumberlabel.Text = "入力値が正しくありません";
 				bInputCheck = false;
 			}
-			else if (!(s.Length==8))
+			else if (!(serialNumber.Length==8))
 			{
 				InputMissOnPrinterSettingTab = true;
 				ErrorSirialNumberlabel.Visible = true;
@@ -504,8 +498,8 @@ namespace PrinterControl
 			}
 
 			bool bWebSettingToolLoginPasswordCheck = HanEiCheck(WebSettingToolLoginPasswordmetroTextBox.Text);
-			string k= WebSettingToolLoginPasswordmetroTextBox.Text;
-			if (!Check.isOneByteChar(k))
+			string password = WebSettingToolLoginPasswordmetroTextBox.Text;
+			if (!Check.isOneByteChar(password))
 			{
 				InputMissOnPrinterSettingTab = true;
 				WebSettingToolLoginPasswordErrorlabel.Visible = true;
@@ -597,28 +591,25 @@ namespace PrinterControl
 		/// </summary>
 		public string SerialSet()
 		{
-			string si = "";
-			string da = "0";
-			string si2 = "";
-			int t = 0;
-			string SerialNumberstr = BodySerialNumberTextBox.Text;
-			string SetSerialnm = "";
+			string head = "";
+			string insertedZero = "0";
+			string tail = "";
+			int count = 0;
 
-			foreach (char s in SerialNumberstr)
+			foreach (char s in BodySerialNumberTextBox.Text)
 			{
-				t = t + 1;
-				if(t <= 3)
+				count = count + 1;
+				if(count <= 3)
 				{
-					si = si + s.ToString();
+					head = head + s.ToString();
 
 				}
-				else if (t >= 4)
+				else if (count >= 4)
 				{
-					si2 = si2 + s.ToString();
+					tail = tail + s.ToString();
 				}
 			}
-			SetSerialnm = si + da + si2;
-			return SetSerialnm;
+			return head + insertedZero + tail;
 
 		}
 
@@ -629,39 +620,36 @@ namespace PrinterControl
 		/// </summary>
 		public string SerialGet(string origin)
 		{
-			string na = origin.Replace("\0", "");
-			string si = "";
-			string da = "0";
-			string si2 = "";
-			int t = 0;
-			string getserialnm = "";
+			string serial = origin.Replace("\0", "");
+			string head = "";
+			string tail = "";
+			int count = 0;
 			// The fourth character is dropped whatever it is, not only when it is "0".
-			if (na.Length == 9)
+			if (serial.Length == 9)
 			{
-				foreach (char s in na)
+				foreach (char s in serial)
 				{
-					t = t + 1;
-					if (t <= 3)
+					count = count + 1;
+					if (count <= 3)
 					{
-						si = si + s.ToString();
+						head = head + s.ToString();
 
 					}
-					else if (t == 4)
+					else if (count == 4)
 					{
 						continue;
 					}
-					else if (t >= 5)
+					else if (count >= 5)
 					{
-						si2 = si2 + s.ToString();
+						tail = tail + s.ToString();
 					}
 				}
 			}
 			else
 			{
-				return na;
+				return serial;
 			}
-			getserialnm = si + si2;
-			return getserialnm;
+			return head + tail;
 		}
 
 		private void PaperDetectionSensorLightIntensityAdjustmentButton_Click(object sender, EventArgs e)
