@@ -596,7 +596,7 @@ namespace PrinterControl
             this.Controls.Add(this.SSLSettingmetroTabControl);
             this.Name = "SSLSettingUserControl";
             this.Size = new System.Drawing.Size(442, 672);
-            this.Load += new System.EventHandler(this.NetWorkParameterSettingUserControl_Load);
+            this.Load += new System.EventHandler(this.SSLSettingUserControl_Load);
             this.SSLSettingmetroTabControl.ResumeLayout(false);
             this.SSLtabPage.ResumeLayout(false);
             this.SSLtabPage.PerformLayout();

@@ -36,7 +36,7 @@ namespace PrinterControl
         }
 
         public string Authority { get; set; }
-        private void NetWorkParameterSettingUserControl_Load(object sender, EventArgs e)
+        private void SSLSettingUserControl_Load(object sender, EventArgs e)
         {
             // The control always opens on the SSL tab when it loads.
             SSLSettingmetroTabControl.SelectedIndex = 0;
@@ -123,11 +123,11 @@ namespace PrinterControl
             // checked, SSLSelfProof is not assigned.
             SettingTerminal = new TarminalGetData();
 
-            if (SSLVaildmetroToggle.Checked) { SettingTerminal.SSLVaild = (byte)1; }
-            else { SettingTerminal.SSLVaild = (byte)0; }
+            if (SSLVaildmetroToggle.Checked) { SettingTerminal.SSLVaild = 1; }
+            else { SettingTerminal.SSLVaild = 0; }
 
-            if (SSLSelfProofmetroRadioButton.Checked) { SettingTerminal.SSLSelfProof = (byte)1; }
-            else if (CSRmetroRadioButton.Checked) { SettingTerminal.SSLSelfProof = (byte)0;}
+            if (SSLSelfProofmetroRadioButton.Checked) { SettingTerminal.SSLSelfProof = 1; }
+            else if (CSRmetroRadioButton.Checked) { SettingTerminal.SSLSelfProof = 0;}
         }
 
         private void CertificationFileSelectbutton_Click(object sender, EventArgs e)
@@ -153,23 +153,23 @@ namespace PrinterControl
         /// Passing true fills the certificate list and false fills the secret-key list. Both set
         /// FlashFileName to the full path, and the list holds that path for the block-area write.
         /// </summary>
-        public bool SelectBlockFlashFile(bool issercretkey)
+        public bool SelectBlockFlashFile(bool iscertification)
         {
-            System.Windows.Forms.OpenFileDialog jsonfileDialog = new System.Windows.Forms.OpenFileDialog();
-            jsonfileDialog.Filter = @"binファイル(*.bin;*.bin)|*.bin;*.|すべてのファイル(*.*)|*.*";
-            jsonfileDialog.FilterIndex = 0;
-            jsonfileDialog.FileName = @"新しいファイル.bin";
+            System.Windows.Forms.OpenFileDialog fileDialog = new System.Windows.Forms.OpenFileDialog();
+            fileDialog.Filter = @"binファイル(*.bin;*.bin)|*.bin;*.|すべてのファイル(*.*)|*.*";
+            fileDialog.FilterIndex = 0;
+            fileDialog.FileName = @"新しいファイル.bin";
             //初期ディレクトリ
-            jsonfileDialog.InitialDirectory = System.IO.Directory.GetCurrentDirectory();
+            fileDialog.InitialDirectory = System.IO.Directory.GetCurrentDirectory();
             //タイトル設定
-            jsonfileDialog.Title = "書き込みフラッシュ選択";
-            if (jsonfileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            fileDialog.Title = "書き込みフラッシュ選択";
+            if (fileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                if (issercretkey)
+                if (iscertification)
                 {
                     CertificationmetroComboBox.Items.Clear();
-                    CertificationmetroComboBox.Items.Add(jsonfileDialog.FileName);
-                    FlashFileName = jsonfileDialog.FileName;
+                    CertificationmetroComboBox.Items.Add(fileDialog.FileName);
+                    FlashFileName = fileDialog.FileName;
                     // The designer leaves MaxLength at its default of 0, so this selects index 0.
                     // After the Clear, that is the single item just added.
                     CertificationmetroComboBox.SelectedIndex = CertificationmetroComboBox.MaxLength;
@@ -177,8 +177,8 @@ namespace PrinterControl
                 else
                 {
                     SecretKeymetroComboBox.Items.Clear();
-                    SecretKeymetroComboBox.Items.Add(jsonfileDialog.FileName);
-                    FlashFileName = jsonfileDialog.FileName;
+                    SecretKeymetroComboBox.Items.Add(fileDialog.FileName);
+                    FlashFileName = fileDialog.FileName;
                     SecretKeymetroComboBox.SelectedIndex = SecretKeymetroComboBox.MaxLength;
                 }
                 return true;
@@ -256,19 +256,19 @@ namespace PrinterControl
         }
         private bool CreateNewbinfileForbyArea()
         {
-            System.Windows.Forms.SaveFileDialog jsonfileDialog = new System.Windows.Forms.SaveFileDialog();
+            System.Windows.Forms.SaveFileDialog fileDialog = new System.Windows.Forms.SaveFileDialog();
             //既定のファイル名
-            jsonfileDialog.FileName = @"新しいファイル.bin";
+            fileDialog.FileName = @"新しいファイル.bin";
             //初期ディレクトリ
-            jsonfileDialog.InitialDirectory = System.IO.Directory.GetCurrentDirectory();
+            fileDialog.InitialDirectory = System.IO.Directory.GetCurrentDirectory();
             //はじめの文字列
-            jsonfileDialog.Filter = @"binファイル(*.bin;*.bin)|*.bin;*.|すべてのファイル(*.*)|*.*";
-            jsonfileDialog.FilterIndex = 0;
+            fileDialog.Filter = @"binファイル(*.bin;*.bin)|*.bin;*.|すべてのファイル(*.*)|*.*";
+            fileDialog.FilterIndex = 0;
             //タイトル設定
-            jsonfileDialog.Title = "読み出しファイルの保存先を選択してください";
-            if (jsonfileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            fileDialog.Title = "読み出しファイルの保存先を選択してください";
+            if (fileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                ReadoutFileName = jsonfileDialog.FileName;
+                ReadoutFileName = fileDialog.FileName;
                 return true; 
             }
             return false;
@@ -301,12 +301,11 @@ namespace PrinterControl
         private void CreateFileSizeSector(byte[] certification, byte[] secretkey)
         {
             byte[] certificationdata = new byte[4];
-            byte[] datacertification = certification;
             for (int i = 0; i < 4; i++)
             {
-                if (datacertification.Length > i)
+                if (certification.Length > i)
                 {
-                    certificationdata[i] = datacertification[i];
+                    certificationdata[i] = certification[i];
                 }
                 else
                 { //足りない分は0パディング
@@ -314,12 +313,11 @@ namespace PrinterControl
                 }
             }
             byte[] secretkeydata = new byte[4];
-            byte[] datasecretkey = secretkey;
             for (int i = 0; i < 4; i++)
             {
-                if (datasecretkey.Length > i)
+                if (secretkey.Length > i)
                 {
-                    secretkeydata[i] = datasecretkey[i];
+                    secretkeydata[i] = secretkey[i];
                 }
                 else
                 { //足りない分は0パディング
@@ -391,28 +389,28 @@ namespace PrinterControl
         }
         private bool SelectFlashFile(bool issercretkey)
         {
-            System.Windows.Forms.OpenFileDialog jsonfileDialog = new System.Windows.Forms.OpenFileDialog();
-            jsonfileDialog.Filter = @"binファイル(*.bin;*.bin)|*.bin;*.|すべてのファイル(*.*)|*.*";
-            jsonfileDialog.FilterIndex = 0;
-            jsonfileDialog.FileName = @"新しいファイル.bin";
+            System.Windows.Forms.OpenFileDialog fileDialog = new System.Windows.Forms.OpenFileDialog();
+            fileDialog.Filter = @"binファイル(*.bin;*.bin)|*.bin;*.|すべてのファイル(*.*)|*.*";
+            fileDialog.FilterIndex = 0;
+            fileDialog.FileName = @"新しいファイル.bin";
             //初期ディレクトリ
-            jsonfileDialog.InitialDirectory = System.IO.Directory.GetCurrentDirectory();
+            fileDialog.InitialDirectory = System.IO.Directory.GetCurrentDirectory();
             //タイトル設定
-            jsonfileDialog.Title = "書き込みフラッシュ選択";
-            if (jsonfileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            fileDialog.Title = "書き込みフラッシュ選択";
+            if (fileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 if (issercretkey)
                 {
                     SecretKeyFilemetroComboBox.Items.Clear();
-                    SecretKeyFilemetroComboBox.Items.Add(jsonfileDialog.FileName);
-                    FlashFileName = jsonfileDialog.FileName;
+                    SecretKeyFilemetroComboBox.Items.Add(fileDialog.FileName);
+                    FlashFileName = fileDialog.FileName;
                     SecretKeyFilemetroComboBox.SelectedIndex = SecretKeyFilemetroComboBox.MaxLength;
                 }
                 else
                 {
                     SelfVerificationFilemetroComboBox.Items.Clear();
-                    SelfVerificationFilemetroComboBox.Items.Add(jsonfileDialog.FileName);
-                    FlashFileName = jsonfileDialog.FileName;
+                    SelfVerificationFilemetroComboBox.Items.Add(fileDialog.FileName);
+                    FlashFileName = fileDialog.FileName;
                     SelfVerificationFilemetroComboBox.SelectedIndex = SelfVerificationFilemetroComboBox.MaxLength;
                 }
                 return true;
@@ -438,31 +436,31 @@ namespace PrinterControl
         /// </summary>
         private bool CreateNewBinFile(bool issercretkey)
         {
-            System.Windows.Forms.SaveFileDialog jsonfileDialog = new System.Windows.Forms.SaveFileDialog();
+            System.Windows.Forms.SaveFileDialog fileDialog = new System.Windows.Forms.SaveFileDialog();
             //既定のファイル名
-            jsonfileDialog.FileName = @"新しいファイル.bin";
+            fileDialog.FileName = @"新しいファイル.bin";
             //初期ディレクトリ
-            jsonfileDialog.InitialDirectory = System.IO.Directory.GetCurrentDirectory();
+            fileDialog.InitialDirectory = System.IO.Directory.GetCurrentDirectory();
             //はじめの文字列
-            jsonfileDialog.Filter = @"binファイル(*.bin;*.bin)|*.bin;*.|すべてのファイル(*.*)|*.*";
-            jsonfileDialog.FilterIndex = 0;
+            fileDialog.Filter = @"binファイル(*.bin;*.bin)|*.bin;*.|すべてのファイル(*.*)|*.*";
+            fileDialog.FilterIndex = 0;
             //タイトル設定
-            jsonfileDialog.Title = "読み出しファイルの保存先を選択してください";
-            if (jsonfileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            fileDialog.Title = "読み出しファイルの保存先を選択してください";
+            if (fileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 //選択されたファイル名を表示する
                 if (issercretkey)
                 {
                     SecretKeyFilemetroComboBox.Items.Clear();
-                    SecretKeyFilemetroComboBox.Items.Add(jsonfileDialog.FileName);
-                    FlashFileName = jsonfileDialog.FileName;
+                    SecretKeyFilemetroComboBox.Items.Add(fileDialog.FileName);
+                    FlashFileName = fileDialog.FileName;
                     SecretKeyFilemetroComboBox.SelectedIndex = SecretKeyFilemetroComboBox.MaxLength;
                 }
                 else
                 {
                     SelfVerificationFilemetroComboBox.Items.Clear();
-                    SelfVerificationFilemetroComboBox.Items.Add(jsonfileDialog.FileName);
-                    FlashFileName = jsonfileDialog.FileName;
+                    SelfVerificationFilemetroComboBox.Items.Add(fileDialog.FileName);
+                    FlashFileName = fileDialog.FileName;
                     SelfVerificationFilemetroComboBox.SelectedIndex = SelfVerificationFilemetroComboBox.MaxLength;
                 }
                 return true;
@@ -531,17 +529,15 @@ namespace PrinterControl
             // Both sizes are read from the files on disk at write time. Selection already limited
             // each file to 4096 bytes or less, so four low-order bytes hold the whole length.
             System.IO.FileInfo fi = new System.IO.FileInfo(CertificationmetroComboBox.Items[0].ToString());
-            long temp1 = fi.Length;
             // BitConverter gives the eight bytes of the long in machine order, which is
             // little-endian on Windows, so the low-order bytes come first. For example, a
             // 1500-byte file (0x05DC) gives DC 05 00 00 00 00 00 00, which is then trimmed to DC
             // 05 00 00.
-            byte[] datafilesize1 = BitConverter.GetBytes(temp1);
+            byte[] datafilesize1 = BitConverter.GetBytes(fi.Length);
             datafilesize1 = CreateFileSizeData(datafilesize1);
 
             System.IO.FileInfo fi1 = new System.IO.FileInfo(SecretKeymetroComboBox.Items[0].ToString());
-            long temp2 = fi1.Length;
-            byte[] datafilesize2 = BitConverter.GetBytes(temp2);
+            byte[] datafilesize2 = BitConverter.GetBytes(fi1.Length);
             datafilesize2 = CreateFileSizeData(datafilesize2);
 
             // The header, CertificationFileName and SecretKeyFileName must all be set before the
