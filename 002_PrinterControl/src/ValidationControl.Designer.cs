@@ -105,9 +105,9 @@ namespace PrinterControl
             this.LightingOrangeCommunicationRadioButton = new MetroFramework.Controls.MetroRadioButton();
             this.LightingOnlyBlueCommunicationRadioButton = new MetroFramework.Controls.MetroRadioButton();
             this.LightingGreenCommunicationRadioButton = new MetroFramework.Controls.MetroRadioButton();
-            this.LightingWhiteCommunicationRadioButton = new MetroFramework.Controls.MetroRadioButton();
+            this.LightingPurpleCommunicationRadioButton = new MetroFramework.Controls.MetroRadioButton();
             this.BothLightingGreenAndBlueRadioButton = new MetroFramework.Controls.MetroRadioButton();
-            this.LightingWhiteRadioButton = new MetroFramework.Controls.MetroRadioButton();
+            this.LightingPurpleRadioButton = new MetroFramework.Controls.MetroRadioButton();
             this.LightingOnlyOrangeRadioButton = new MetroFramework.Controls.MetroRadioButton();
             this.LightingOnlyGreenRadioButton = new MetroFramework.Controls.MetroRadioButton();
             this.LightingOnlyBlueRadioButton = new MetroFramework.Controls.MetroRadioButton();
@@ -924,9 +924,9 @@ namespace PrinterControl
             this.tabPageLED.Controls.Add(this.LightingOrangeCommunicationRadioButton);
             this.tabPageLED.Controls.Add(this.LightingOnlyBlueCommunicationRadioButton);
             this.tabPageLED.Controls.Add(this.LightingGreenCommunicationRadioButton);
-            this.tabPageLED.Controls.Add(this.LightingWhiteCommunicationRadioButton);
+            this.tabPageLED.Controls.Add(this.LightingPurpleCommunicationRadioButton);
             this.tabPageLED.Controls.Add(this.BothLightingGreenAndBlueRadioButton);
-            this.tabPageLED.Controls.Add(this.LightingWhiteRadioButton);
+            this.tabPageLED.Controls.Add(this.LightingPurpleRadioButton);
             this.tabPageLED.Controls.Add(this.LightingOnlyOrangeRadioButton);
             this.tabPageLED.Controls.Add(this.LightingOnlyGreenRadioButton);
             this.tabPageLED.Controls.Add(this.LightingOnlyBlueRadioButton);
@@ -1125,20 +1125,20 @@ namespace PrinterControl
             this.LightingGreenCommunicationRadioButton.UseSelectable = true;
             this.LightingGreenCommunicationRadioButton.CheckedChanged += new System.EventHandler(this.LightingGreenCommunicationRadioButton_CheckedChanged);
             // 
-            // LightingWhiteCommunicationRadioButton
+            // LightingPurpleCommunicationRadioButton
             // 
-            this.LightingWhiteCommunicationRadioButton.AutoSize = true;
-            this.LightingWhiteCommunicationRadioButton.ForeColor = System.Drawing.SystemColors.Control;
-            this.LightingWhiteCommunicationRadioButton.Location = new System.Drawing.Point(164, 48);
-            this.LightingWhiteCommunicationRadioButton.Name = "LightingWhiteCommunicationRadioButton";
-            this.LightingWhiteCommunicationRadioButton.Size = new System.Drawing.Size(71, 15);
-            this.LightingWhiteCommunicationRadioButton.Style = MetroFramework.MetroColorStyle.Green;
-            this.LightingWhiteCommunicationRadioButton.TabIndex = 7;
-            this.LightingWhiteCommunicationRadioButton.Text = "紫\u3000点灯";
-            this.LightingWhiteCommunicationRadioButton.UseCustomBackColor = true;
-            this.LightingWhiteCommunicationRadioButton.UseCustomForeColor = true;
-            this.LightingWhiteCommunicationRadioButton.UseSelectable = true;
-            this.LightingWhiteCommunicationRadioButton.CheckedChanged += new System.EventHandler(this.LightingWhiteCommunicationRadioButton_CheckedChanged);
+            this.LightingPurpleCommunicationRadioButton.AutoSize = true;
+            this.LightingPurpleCommunicationRadioButton.ForeColor = System.Drawing.SystemColors.Control;
+            this.LightingPurpleCommunicationRadioButton.Location = new System.Drawing.Point(164, 48);
+            this.LightingPurpleCommunicationRadioButton.Name = "LightingPurpleCommunicationRadioButton";
+            this.LightingPurpleCommunicationRadioButton.Size = new System.Drawing.Size(71, 15);
+            this.LightingPurpleCommunicationRadioButton.Style = MetroFramework.MetroColorStyle.Green;
+            this.LightingPurpleCommunicationRadioButton.TabIndex = 7;
+            this.LightingPurpleCommunicationRadioButton.Text = "紫\u3000点灯";
+            this.LightingPurpleCommunicationRadioButton.UseCustomBackColor = true;
+            this.LightingPurpleCommunicationRadioButton.UseCustomForeColor = true;
+            this.LightingPurpleCommunicationRadioButton.UseSelectable = true;
+            this.LightingPurpleCommunicationRadioButton.CheckedChanged += new System.EventHandler(this.LightingPurpleCommunicationRadioButton_CheckedChanged);
             // 
             // BothLightingGreenAndBlueRadioButton
             // 
@@ -1155,20 +1155,20 @@ namespace PrinterControl
             this.BothLightingGreenAndBlueRadioButton.UseSelectable = true;
             this.BothLightingGreenAndBlueRadioButton.CheckedChanged += new System.EventHandler(this.BothLightingGreenAndBlueRadioButton_CheckedChanged);
             // 
-            // LightingWhiteRadioButton
+            // LightingPurpleRadioButton
             // 
-            this.LightingWhiteRadioButton.AutoSize = true;
-            this.LightingWhiteRadioButton.ForeColor = System.Drawing.SystemColors.Control;
-            this.LightingWhiteRadioButton.Location = new System.Drawing.Point(35, 181);
-            this.LightingWhiteRadioButton.Name = "LightingWhiteRadioButton";
-            this.LightingWhiteRadioButton.Size = new System.Drawing.Size(71, 15);
-            this.LightingWhiteRadioButton.Style = MetroFramework.MetroColorStyle.Green;
-            this.LightingWhiteRadioButton.TabIndex = 4;
-            this.LightingWhiteRadioButton.Text = "紫\u3000点灯";
-            this.LightingWhiteRadioButton.UseCustomBackColor = true;
-            this.LightingWhiteRadioButton.UseCustomForeColor = true;
-            this.LightingWhiteRadioButton.UseSelectable = true;
-            this.LightingWhiteRadioButton.CheckedChanged += new System.EventHandler(this.LightingWhiteRadioButton_CheckedChanged);
+            this.LightingPurpleRadioButton.AutoSize = true;
+            this.LightingPurpleRadioButton.ForeColor = System.Drawing.SystemColors.Control;
+            this.LightingPurpleRadioButton.Location = new System.Drawing.Point(35, 181);
+            this.LightingPurpleRadioButton.Name = "LightingPurpleRadioButton";
+            this.LightingPurpleRadioButton.Size = new System.Drawing.Size(71, 15);
+            this.LightingPurpleRadioButton.Style = MetroFramework.MetroColorStyle.Green;
+            this.LightingPurpleRadioButton.TabIndex = 4;
+            this.LightingPurpleRadioButton.Text = "紫\u3000点灯";
+            this.LightingPurpleRadioButton.UseCustomBackColor = true;
+            this.LightingPurpleRadioButton.UseCustomForeColor = true;
+            this.LightingPurpleRadioButton.UseSelectable = true;
+            this.LightingPurpleRadioButton.CheckedChanged += new System.EventHandler(this.LightingPurpleRadioButton_CheckedChanged);
             // 
             // LightingOnlyOrangeRadioButton
             // 
@@ -1282,9 +1282,9 @@ namespace PrinterControl
         private MetroFramework.Controls.MetroRadioButton LightingOrangeCommunicationRadioButton;
         private MetroFramework.Controls.MetroRadioButton LightingOnlyBlueCommunicationRadioButton;
         private MetroFramework.Controls.MetroRadioButton LightingGreenCommunicationRadioButton;
-        private MetroFramework.Controls.MetroRadioButton LightingWhiteCommunicationRadioButton;
+        private MetroFramework.Controls.MetroRadioButton LightingPurpleCommunicationRadioButton;
         private MetroFramework.Controls.MetroRadioButton BothLightingGreenAndBlueRadioButton;
-        private MetroFramework.Controls.MetroRadioButton LightingWhiteRadioButton;
+        private MetroFramework.Controls.MetroRadioButton LightingPurpleRadioButton;
         private MetroFramework.Controls.MetroRadioButton LightingOnlyOrangeRadioButton;
         private MetroFramework.Controls.MetroRadioButton LightingOnlyGreenRadioButton;
         private MetroFramework.Controls.MetroRadioButton LightingOnlyBlueRadioButton;

@@ -96,9 +96,9 @@ namespace PrinterControl
         {
 
             //現在時刻取得
-            DateTime tiem = DateTime.Now;
+            DateTime now = DateTime.Now;
             // Messages are appended straight after this prefix with no separator between them.
-            NowErrorCodetextBoxtextBox.Text = tiem.ToString()+":";
+            NowErrorCodetextBoxtextBox.Text = now.ToString()+":";
 
             
 
@@ -231,8 +231,7 @@ namespace PrinterControl
             AssignmentSensorDataToUI();
 
             //エラーコード取得し、UIに反映
-            string errorcodevalue = GetErrorCode();
-            ErrorCodetextBox.Text = errorcodevalue;
+            ErrorCodetextBox.Text = GetErrorCode();
 
             //エラーコードをファイルに書き出すために取得値を代入
             Terminal = terminal;
@@ -422,9 +421,9 @@ namespace PrinterControl
             LightingOnlyBlueRadioButton.Checked = false;
             LightingOnlyGreenRadioButton.Checked = false;
             LightingOnlyOrangeRadioButton.Checked = false;
-            LightingWhiteRadioButton.Checked = false;
+            LightingPurpleRadioButton.Checked = false;
             BothLightingGreenAndBlueRadioButton.Checked = false;
-            LightingWhiteCommunicationRadioButton.Checked = false;
+            LightingPurpleCommunicationRadioButton.Checked = false;
             LightingGreenCommunicationRadioButton.Checked = false;
             LightingOnlyBlueCommunicationRadioButton.Checked = false;
             LightingOrangeCommunicationRadioButton.Checked = false;
@@ -533,10 +532,10 @@ namespace PrinterControl
             }
         }
 
-        private void LightingWhiteRadioButton_CheckedChanged(object sender, EventArgs e)
+        private void LightingPurpleRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             //カラーLブザーを紫点灯のみ
-            if (LightingWhiteRadioButton.Checked)
+            if (LightingPurpleRadioButton.Checked)
             {
                 SetLED(5);
                 SetConfirmationColor(5);
@@ -574,9 +573,9 @@ namespace PrinterControl
             }
         }
 
-        private void LightingWhiteCommunicationRadioButton_CheckedChanged(object sender, EventArgs e)
+        private void LightingPurpleCommunicationRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            if (LightingWhiteCommunicationRadioButton.Checked)
+            if (LightingPurpleCommunicationRadioButton.Checked)
             {
                 SetLED(8);
                 SetConfirmationColor(8);
@@ -766,10 +765,10 @@ namespace PrinterControl
         private void NormalTransportButton_Click(object sender, EventArgs e)
         {
             //並び順 指定距離(ミリメートル)＞指定枚数
-            TransportData[0] = (byte)0;
-            TransportData[1] = (byte)0;
+            TransportData[0] = 0;
+            TransportData[1] = 0;
             // Plain transport sends a distance of 0 with a count of 1.
-            TransportData[2] = (byte)1;
+            TransportData[2] = 1;
 
             TransportExecutionButton_Clicked(e);
         }
@@ -866,11 +865,8 @@ namespace PrinterControl
         //前回印刷実行時のエラーコードを確認する表示ボタンを押した時の処理
         private void ShowErrorbutton_Click(object sender, EventArgs e)
         {
-            //エラーコードを確認するメソッドを動作
-            string errorcodevalue = GetErrorCode();
-
-            //エラーコードテキストボックスに代入結果を貼り付ける
-            ErrorCodetextBox.Text = errorcodevalue;
+            //エラーコードを確認するメソッドを動作し、エラーコードテキストボックスに代入結果を貼り付ける
+            ErrorCodetextBox.Text = GetErrorCode();
         }
 
         //エラーコードを確認する書き出しボタンを押した時の処理
@@ -914,7 +910,6 @@ namespace PrinterControl
 
                 string ResultErrorCode = "";
                 string ResultTime = "";
-                string fullErrorCode = "";
 
                 //レジストリのキーをオープン
                 using (var localKey = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry64))
@@ -957,21 +952,13 @@ namespace PrinterControl
                 ErrorCode errorcode = new ErrorCode();
 
                 //返ってきたのは文字列なため、int型に変換
-                int paraminInt = Convert.ToInt32(ResultErrorCode, 16);
-
-
-                string param = paraminInt.ToString();
-
                 // Parsing eight hex digits into Int32 keeps the sign, so "ffffffe1" becomes -31
                 // and matches the negative codes shown elsewhere.
-                string returnErrorstaing = errorcode.ReturnErrorMessage(int.Parse(param));
+                int paraminInt = Convert.ToInt32(ResultErrorCode, 16);
 
                 //年月日　時刻　:文字列　エラーコード
-                string errorcodemessage = ResultTime + ":" + returnErrorstaing + "(ErrorCode:" + param + ")";
-
-
                 // The result looks like "<time>:<message>(ErrorCode:-31)".
-                return errorcodemessage;
+                return ResultTime + ":" + errorcode.ReturnErrorMessage(paraminInt) + "(ErrorCode:" + paraminInt + ")";
             }
 
             catch (Exception)
