@@ -309,7 +309,7 @@ namespace PrinterControl
 
             // This produces the 8-4-4-4-12 layout in uppercase hex, for example "0A1B2C3D-4E5F-…".
             // Only the first 16 bytes are used.
-            string uuid2 = ZeroFillAndXConvert(uuid[0]) + 
+            return ZeroFillAndXConvert(uuid[0]) + 
                 ZeroFillAndXConvert(uuid[1]) +
                 ZeroFillAndXConvert(uuid[2]) + 
                 ZeroFillAndXConvert(uuid[3]) + "-" +
@@ -325,8 +325,6 @@ namespace PrinterControl
                 ZeroFillAndXConvert(uuid[13]) +
                 ZeroFillAndXConvert(uuid[14]) + 
                 ZeroFillAndXConvert(uuid[15]);
-            
-            return uuid2;
 
         }
 
@@ -347,53 +345,53 @@ namespace PrinterControl
                 switch (count)
                 {
                     case 0:
-                        string btaddress = bssiddata.ToString("X");
+                        string bssidValue0 = bssiddata.ToString("X");
                         if (bssiddata.ToString("X").Length == 1)
                         {
-                            btaddress = "0" + bssiddata.ToString("X");
+                            bssidValue0 = "0" + bssiddata.ToString("X");
                         }
-                        bssid2 += btaddress + ":";
+                        bssid2 += bssidValue0 + ":";
                         break;
                     case 1:
-                        string btaddress1 = bssiddata.ToString("X");
+                        string bssidValue1 = bssiddata.ToString("X");
                         if (bssiddata.ToString("X").Length == 1)
                         {
-                            btaddress1 = "0" + bssiddata.ToString("X");
+                            bssidValue1 = "0" + bssiddata.ToString("X");
                         }
-                        bssid2 += btaddress1 + ":";
+                        bssid2 += bssidValue1 + ":";
                         break;
                     case 2:
-                        string btaddress2 = bssiddata.ToString("X");
+                        string bssidValue2 = bssiddata.ToString("X");
                         if (bssiddata.ToString("X").Length == 1)
                         {
-                            btaddress2 = "0" + bssiddata.ToString("X");
+                            bssidValue2 = "0" + bssiddata.ToString("X");
                         }
-                        bssid2 += btaddress2 + ":";
+                        bssid2 += bssidValue2 + ":";
                         break;
                     case 3:
-                        string btaddress3 = bssiddata.ToString("X");
+                        string bssidValue3 = bssiddata.ToString("X");
                         if (bssiddata.ToString("X").Length == 1)
                         {
-                            btaddress3 = "0" + bssiddata.ToString("X");
+                            bssidValue3 = "0" + bssiddata.ToString("X");
                         }
-                        bssid2 += btaddress3 + ":";
+                        bssid2 += bssidValue3 + ":";
                         break;
                     case 4:
-                        string btaddress4 = bssiddata.ToString("X");
+                        string bssidValue4 = bssiddata.ToString("X");
                         if (bssiddata.ToString("X").Length == 1)
                         {
-                            btaddress4 = "0" + bssiddata.ToString("X");
+                            bssidValue4 = "0" + bssiddata.ToString("X");
                         }
-                        bssid2 += btaddress4 + ":";
+                        bssid2 += bssidValue4 + ":";
                         break;
                     case 5:
-                        string btaddress5 = bssiddata.ToString("X");
+                        string bssidValue5 = bssiddata.ToString("X");
                         if (bssiddata.ToString("X").Length == 1)
                         {
-                            btaddress5 = "0" + bssiddata.ToString("X");
+                            bssidValue5 = "0" + bssiddata.ToString("X");
                         }
                         // The last byte takes no trailing colon.
-                        bssid2 += btaddress5;
+                        bssid2 += bssidValue5;
                         break;
                 }
                 count++;
@@ -425,14 +423,14 @@ namespace PrinterControl
         /// </summary>
         private string CreateLinkKeyLog(byte[] linkkey)
         {
-            string btlinkkye = "";
+            string btlinkkey = "";
 
             foreach (byte key in linkkey)
             {
-                btlinkkye += key.ToString("X").Replace("0", "");
+                btlinkkey += key.ToString("X").Replace("0", "");
             }
 
-            return btlinkkye;
+            return btlinkkey;
         }
 
         /// <summary>

@@ -229,9 +229,6 @@ namespace PrinterControl
         /// <returns></returns>
         private bool GetUpdateFileVersion(string filename)
         {
-            // Callers reach this only after the prefix check, so the name has at least 10
-            // characters and index 0 exists.
-            char get_char = filename[0];
             int underscoreCount=0;
             string version="";
             // The version is the text between the second and third underscores, with the extension
@@ -381,23 +378,21 @@ namespace PrinterControl
         public byte GetUpdateFileChecksum()
         {
             // 指定したファイルを開く
-            byte[] Temp = System.IO.File.ReadAllBytes(UpdateFilePath);
+            byte[] data = System.IO.File.ReadAllBytes(UpdateFilePath);
             // This method also fills UpdateBinData as a side effect, so it must run before
             // anything that reads that property.
-            UpdateBinData=Temp;
+            UpdateBinData=data;
             long sum = 0;
 
-            for(int i=0;i<Temp.Length;i++)
+            for(int i=0;i<data.Length;i++)
             {
-                sum += Temp[i];
+                sum += data[i];
 
             }
             // Only the low byte of the sum is kept. For example, bytes 0xFF and 0x02 sum to 0x101,
             // giving 0x01. A long cannot overflow here, because even the largest possible array of
             // 0xFF bytes sums far below its range.
-            byte result =(byte)(sum & 0xff);
-
-            return result;
+            return (byte)(sum & 0xff);
         }
     }
 }
