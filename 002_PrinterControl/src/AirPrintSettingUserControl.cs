@@ -338,19 +338,19 @@ namespace PrinterControl
             bool tabcheck = true;
 
             //*********AirPrint*******************************************
-            bool result1 = this.HanEiCheck3(DeviceNamemetroTextBox.Text);
-            string chk1 = DeviceNamemetroTextBox.Text;
+            bool deviceNameCheck = this.HanEiCheck3(DeviceNamemetroTextBox.Text);
+            string deviceName = DeviceNamemetroTextBox.Text;
 
             // Order of tests: character width first, then the allowed-character pattern. Any
             // failure shows the same message.
-            if (!Check.isOneByteChar(chk1))
+            if (!Check.isOneByteChar(deviceName))
             {
                 InputMissOnAirprintTab = true;
                 ErrorPrinterNamelabel.Visible = true;
                 ErrorPrinterNamelabel.Text = "入力値が正しくありません";
                 tabcheck = false;
             }
-            else if(!result1)
+            else if(!deviceNameCheck)
             {
                 InputMissOnAirprintTab = true;
                 ErrorPrinterNamelabel.Visible = true;
@@ -363,16 +363,16 @@ namespace PrinterControl
             }
 
 
-            string chk2 = HostNamemetroTextBox.Text;
-            bool result2 = this.HanEiCheck3(HostNamemetroTextBox.Text);
-            if (!Check.isOneByteChar(chk2))
+            string hostName = HostNamemetroTextBox.Text;
+            bool hostNameCheck = this.HanEiCheck3(HostNamemetroTextBox.Text);
+            if (!Check.isOneByteChar(hostName))
             {
                 InputMissOnAirprintTab = true;
                 ErrorHostNamelabel.Visible = true;
                 ErrorHostNamelabel.Text = "入力値が正しくありません";
                 tabcheck = false;
             }
-            else if(!result2)
+            else if(!hostNameCheck)
             {
                 InputMissOnAirprintTab = true;
                 ErrorHostNamelabel.Visible = true;
@@ -384,8 +384,8 @@ namespace PrinterControl
                 ErrorHostNamelabel.Visible = false;
             }
 
-            bool result3 = this.UUIDCheck(UUIDmetroTextBox.Text);
-            if (!result3)
+            bool uuidCheck = this.UUIDCheck(UUIDmetroTextBox.Text);
+            if (!uuidCheck)
             {
                 InputMissOnAirprintTab = true;
                 ErrorUUIDlabel.Text = "入力値が正しくありません";
@@ -399,9 +399,9 @@ namespace PrinterControl
 
 
             //*********SSL*******************************************
-            string chk5 = PositionmetroTextBox1.Text;
-            bool result5 = this.HanEiCheck2(PositionmetroTextBox1.Text);
-            if (!Check.isOneByteChar(chk5))
+            string position = PositionmetroTextBox1.Text;
+            bool positionCheck = this.HanEiCheck2(PositionmetroTextBox1.Text);
+            if (!Check.isOneByteChar(position))
             {
                 // Flags the SSL fields separately so InputMissTabActive can choose the tab to
                 // show.
@@ -410,14 +410,14 @@ namespace PrinterControl
                 ErrorPositionabel1.Text = "入力値が正しくありません";
                 tabcheck = false;
             }
-            else if (this.ProhibitingStringCheck(chk5))
+            else if (this.ProhibitingStringCheck(position))
             {
                 InputMissOnSSLTab = true;
                 ErrorPositionabel1.Visible = true;
                 ErrorPositionabel1.Text = "入力値が正しくありません";
                 tabcheck = false;
             }
-            else if (!result5)
+            else if (!positionCheck)
             {
                 InputMissOnSSLTab = true;
                 ErrorPositionabel1.Visible = true;
@@ -430,23 +430,23 @@ namespace PrinterControl
             }
 
 
-            string chk6 = LatitudemetroTextBox1.Text;
-            bool result6 = this.HanEiCheck2(LatitudemetroTextBox1.Text);
-            if (!Check.isOneByteChar(chk6))
+            string latitude = LatitudemetroTextBox1.Text;
+            bool latitudeCheck = this.HanEiCheck2(LatitudemetroTextBox1.Text);
+            if (!Check.isOneByteChar(latitude))
             {
                 InputMissOnSSLTab = true;
                 ErrorLatitudelabel1.Visible = true;
                 ErrorLatitudelabel1.Text = "入力値が正しくありません";
                 tabcheck = false;
             }
-            else if (this.ProhibitingStringCheck(chk6))
+            else if (this.ProhibitingStringCheck(latitude))
             {
                 InputMissOnSSLTab = true;
                 ErrorLatitudelabel1.Visible = true;
                 ErrorLatitudelabel1.Text = "入力値が正しくありません";
                 tabcheck = false;
             }
-            else if (!result6)
+            else if (!latitudeCheck)
             {
                 InputMissOnSSLTab = true;
                 ErrorLatitudelabel1.Visible = true;
@@ -459,23 +459,23 @@ namespace PrinterControl
             }
 
 
-            string chk7 = LongitudemetroTextBox1.Text;
-            bool result7 = this.HanEiCheck2(LongitudemetroTextBox1.Text);
-            if (!Check.isOneByteChar(chk7))
+            string longitude = LongitudemetroTextBox1.Text;
+            bool longitudeCheck = this.HanEiCheck2(LongitudemetroTextBox1.Text);
+            if (!Check.isOneByteChar(longitude))
             {
                 InputMissOnSSLTab = true;
                 ErrorLongitudelabel1.Visible = true;
                 ErrorLongitudelabel1.Text = "入力値が正しくありません";
                 tabcheck = false;
             }
-            else if (this.ProhibitingStringCheck(chk7))
+            else if (this.ProhibitingStringCheck(longitude))
             {
                 InputMissOnSSLTab = true;
                 ErrorLongitudelabel1.Visible = true;
                 ErrorLongitudelabel1.Text = "入力値が正しくありません";
                 tabcheck = false;
             }
-            else if (!result7)
+            else if (!longitudeCheck)
             {
                 InputMissOnSSLTab = true;
                 ErrorLongitudelabel1.Visible = true;
