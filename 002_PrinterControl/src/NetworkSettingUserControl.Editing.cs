@@ -479,30 +479,30 @@ namespace PrinterControl
             DHCPSwitching(DHCPmetroToggle.Checked);
         }
 
-        private bool WarningSettingChange(int secha)
+        private bool WarningSettingChange(int change)
         {
-            string secstr = "";
-            switch (secha)
+            string caption = "";
+            switch (change)
             {
                 case 1:
-                    secstr = "接続モードをBluetoothに変更します";
+                    caption = "接続モードをBluetoothに変更します";
                     break;
                 case 2:
-                    secstr = "接続モードをアクセスポイントに変更します";
+                    caption = "接続モードをアクセスポイントに変更します";
                     break;
                 case 3:
-                    secstr = "接続モードをステーションに変更します";
+                    caption = "接続モードをステーションに変更します";
                     break;
                 case 4:
-                    secstr = "DHCPを有効にします";
+                    caption = "DHCPを有効にします";
                     break;
                 case 5:
-                    secstr = "DHCPを無効にします";
+                    caption = "DHCPを無効にします";
                     break;
             }
             // The change description is the caption and the question is the body. The method
             // returns true only for Yes, and values outside 1 to 5 give an empty caption.
-            DialogResult result = MessageBox.Show("設定を保存しますか？", secstr, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show("設定を保存しますか？", caption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             //「はい」が選択されたとき
             if (result == DialogResult.Yes)
             {

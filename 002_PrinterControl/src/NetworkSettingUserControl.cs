@@ -400,7 +400,7 @@ namespace PrinterControl
                     break;
             }
             WPSpinTextBox.Text = Terminal.WPSpin;
-            int deleteLast0 = -1;
+            int bssidIndex = -1;
             // Cleared because the loop below only appends.
             WPSbssidTextBox.Text = "";
             // Each BSSID element becomes two uppercase hex digits, and the first five are followed
@@ -409,8 +409,8 @@ namespace PrinterControl
             // six, the text ends in a colon.
             foreach (var i in Terminal.WPSbssid)
             {
-                deleteLast0++;
-                switch (deleteLast0)
+                bssidIndex++;
+                switch (bssidIndex)
                 {
                     case 0:
                         string WPSbssidValue0 = i.ToString("X");
@@ -659,7 +659,7 @@ namespace PrinterControl
             }
 
             //MACアドレス
-            int deleteLast = -1;
+            int macIndex = -1;
             // Cleared because the loop below only appends.
             DHCPMACmetroTextBox.Text = "";
             // The MAC address uses the same format as the BSSID. Six elements give
@@ -667,8 +667,8 @@ namespace PrinterControl
             // a trailing colon.
             foreach (var i in Terminal.MACAddress)
             {
-                deleteLast++;
-                switch (deleteLast)
+                macIndex++;
+                switch (macIndex)
                 {
                     case 0:
                         string MacAddressValue0 = i.ToString("X");
