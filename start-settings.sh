@@ -2,6 +2,6 @@
 # Starts the printer settings tool as a user would, on the stand-ins (stubs/stand-ins.sh).
 set -euo pipefail
 cd "$(dirname "$0")"
-exe=002_PrinterControl/bin/Debug/net48/PrinterControl.exe
+exe=PrinterControl/bin/Debug/net48/PrinterControl.exe
 [ -f "$exe" ] && [ -f stubs/printer/libptyioctl.so ] || ./build.sh
 stubs/stand-ins.sh "$(dirname "$exe")" mono "$PWD/$exe"
