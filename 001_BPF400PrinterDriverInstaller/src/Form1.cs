@@ -38,7 +38,7 @@ namespace BP_F400_PrinterDriver_Installer
         public List<String> BluetoothCOMList = new List<String>();
         public List<String> BluetoothCOMShowNameList = new List<String>();
         public bool ConnectCom;
-        public List<COMport> CONportList = new List<COMport>();
+        public List<COMport> COMportList = new List<COMport>();
         public string StationIPAddress = "";
 
         TcpClient objSck = new System.Net.Sockets.TcpClient();
@@ -86,7 +86,7 @@ namespace BP_F400_PrinterDriver_Installer
             //無線ステーションモード選択のイベント==========
             stationSelect1.StationSelectBackmetroTileClick += new EventHandler(StationSelect_StationSelectBackmetroTileClick);
             stationSelect1.StationSelectNextmetroTileClick += new EventHandler(StationSelect_StationSelectNextmetroTileClick);
-            stationSelect1.StationCablemetroRadioButton_CheckedChange += new EventHandler(StationSelect_StationCablemetroRadioButton_CheckedChange);
+            stationSelect1.StationCablemetroRadioButtonCheckedChange += new EventHandler(StationSelect_StationCablemetroRadioButtonCheckedChange);
             stationSelect1.StationWiFimetroRadioButtonCheckedChange += new EventHandler(StationSelect_StationWiFimetroRadioButtonCheckedChange);
 
             //無線ステーションモードパネルのイベント========
@@ -251,7 +251,7 @@ namespace BP_F400_PrinterDriver_Installer
             StationSelectRadioButtonChange();
         }
 
-        private void StationSelect_StationCablemetroRadioButton_CheckedChange(object sender, EventArgs e)
+        private void StationSelect_StationCablemetroRadioButtonCheckedChange(object sender, EventArgs e)
         {
             StationSelectRadioButtonChange();
         }
@@ -272,7 +272,7 @@ namespace BP_F400_PrinterDriver_Installer
             }
             else
             {
-                InstallButtonEnableFalse(); //インストールボタンの有効化
+                InstallButtonEnableTrue(); //インストールボタンの有効化
                 return;
             }
         }
@@ -872,7 +872,7 @@ namespace BP_F400_PrinterDriver_Installer
             readBluetoothDeviceID = null;
             // 結果表示用
             BluetoothList = new List<Bluetooth>();
-            CONportList = new List<COMport>();
+            COMportList = new List<COMport>();
             BluetoothCOMList = new List<String>();
             BluetoothCOMShowNameList = new List<String>();
 
@@ -1096,8 +1096,8 @@ namespace BP_F400_PrinterDriver_Installer
             // Keeps everything from the first "(" to the end and appends it to the device name.
             // For example, "… (COM5)" with device "BP-F400 X" gives "BP-F400 X_Bluetooth(COM5)".
             // StartInstall later reads the COM number back out of this shown name.
-            string read = devicename + "_Bluetooth";
-            string r = "";
+            string showName = devicename + "_Bluetooth";
+            string bracketPart = "";
 
             bool startprint = false;
             for (int i = 0; i < bCOM.Length; i++)
@@ -1109,18 +1109,18 @@ namespace BP_F400_PrinterDriver_Installer
 
                 if (startprint)
                 {
-                    r += bCOM[i].ToString();
+                    bracketPart += bCOM[i].ToString();
                 }
                 else if (bCOM[i] == ')')
                 {
                     if (startprint)
                     {
-                        r += bCOM[i].ToString();
+                        bracketPart += bCOM[i].ToString();
                         startprint = false;
                     }
                 }
             }
-            return read + r;
+            return showName + bracketPart;
         }
 
         private void ChangeSerialCom()
@@ -1130,7 +1130,7 @@ namespace BP_F400_PrinterDriver_Installer
             // Both lists are rebuilt. The COM list also refreshes the parallel arrays that
             // Get_BPF400_BTCOMNum reads.
             String[] devices = GetDeviceNames();
-            String[] com = GetDeviceCOMNames();
+            GetDeviceCOMNames();
 
             //シリアルCOMのメソッドを実行if 端末が見つかった場合
             startInstall1.PortSelectmetroComboBox.Items.Clear();
@@ -1159,16 +1159,16 @@ namespace BP_F400_PrinterDriver_Installer
             startInstall1.PortSelectmetroComboBox.Items.Clear();  //リストのクリア
             // The order matters: GetDeviceNamesBluetooth and GetDeviceCOMNames must both fill
             // their lists before LocateBluetoothCOM pairs them.
-            String[] SerialComName = GetDeviceNames();
-            String[] devicename = GetDeviceNamesBluetooth();
-            String[] com = GetDeviceCOMNames();
+            GetDeviceNames();
+            GetDeviceNamesBluetooth();
+            GetDeviceCOMNames();
 
             LocateBluetoothCOM();
 
             //bluetooth接続でinstallstyleに代入
-            if (CONportList != null)
+            if (COMportList != null)
             {
-                foreach (var device in CONportList)
+                foreach (var device in COMportList)
                 {
                     startInstall1.PortSelectmetroComboBox.Items.Add(device.ShowName);
                     ConnectCom = true;
@@ -1206,7 +1206,7 @@ namespace BP_F400_PrinterDriver_Installer
 
                         string show = ChangeShowName(COM.readComName, ocom.DeviceName);
                         ocom.ShowName = show;
-                        CONportList.Add(ocom);
+                        COMportList.Add(ocom);
                     }
                 }
             }
@@ -1398,7 +1398,7 @@ namespace BP_F400_PrinterDriver_Installer
             //モデル名の確認の為に使ったcomを閉じる
             CheckserialPort.Close();
             serialPort1.PortName = com;
-            serialPort1.BaudRate = Int32.Parse("921600");
+            serialPort1.BaudRate = 921600;
             serialPort1.DataBits = 8;
             serialPort1.Parity = Parity.None;
             serialPort1.StopBits = StopBits.One;
@@ -1413,7 +1413,7 @@ namespace BP_F400_PrinterDriver_Installer
         private void ChangeAPWlan()
         {
             startInstall1.PortSelectmetroComboBox.Items.Clear();  //リストのクリア
-            string[] devicename = GetDeviceNameWLAN();
+            GetDeviceNameWLAN();
         }
 
         //ゲートウェイ=IPアドレス
@@ -1507,7 +1507,7 @@ namespace BP_F400_PrinterDriver_Installer
                 }
                 else
                 {
-                    InstallButtonEnableFalse();
+                    InstallButtonEnableTrue();
                     return false;
                 }
             }
@@ -1532,7 +1532,7 @@ namespace BP_F400_PrinterDriver_Installer
                 }
                 else
                 {
-                    InstallButtonEnableFalse();
+                    InstallButtonEnableTrue();
                     return false;
                 }
             }
@@ -1596,7 +1596,7 @@ namespace BP_F400_PrinterDriver_Installer
         private void ChangeStationWlan()
         {
             station1.IPAddresstextBox.Text = "";
-            string[] devicename = GetDeviceNameWlanStation();
+            GetDeviceNameWlanStation();
         }
 
         private SimpleWifi.AccessPoint MatchingAccessPoint(List<SimpleWifi.AccessPoint> list, string apname)
@@ -1635,7 +1635,7 @@ namespace BP_F400_PrinterDriver_Installer
             if (startInstall1.PortSelectmetroComboBox.Items.Count <= 0 && WlanStyle != 1 && InstallStyle != 1)
             {
                 MessageBox.Show("デバイスとの接続を確認してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                InstallButtonEnableFalse();
+                InstallButtonEnableTrue();
                 return;
             }
 
@@ -1667,7 +1667,7 @@ namespace BP_F400_PrinterDriver_Installer
                         {
                             MessageBox.Show("一度デバイスとの接続をしてから修復を行ってください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
-                        InstallButtonEnableFalse();
+                        InstallButtonEnableTrue();
                         return;
                     }
 
@@ -1687,7 +1687,7 @@ namespace BP_F400_PrinterDriver_Installer
                     }
                     else
                     {
-                        InstallButtonEnableFalse();
+                        InstallButtonEnableTrue();
                         return;
                     }
                 }
@@ -1714,14 +1714,14 @@ namespace BP_F400_PrinterDriver_Installer
                 if (startInstall1.PortSelectmetroComboBox.SelectedIndex == -1)
                 {
                     MessageBox.Show("デバイスとの接続を確認してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    InstallButtonEnableFalse();
+                    InstallButtonEnableTrue();
                     return;
                 }
 
                 if (startInstall1.PortSelectmetroComboBox.SelectedItem.ToString() == null)
                 {
                     MessageBox.Show("デバイスとの接続を確認してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    InstallButtonEnableFalse();
+                    InstallButtonEnableTrue();
                     return;
                 }
 
@@ -1754,7 +1754,7 @@ namespace BP_F400_PrinterDriver_Installer
                 if (COMLength < 4)
                 {
                     MessageBox.Show("COMポートが見つかりませんでした。更新、または再接続を行ってください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    InstallButtonEnableFalse();
+                    InstallButtonEnableTrue();
                     return;
                 }
 
@@ -1774,18 +1774,18 @@ namespace BP_F400_PrinterDriver_Installer
 
                     if (SerialNumber == null)
                     {
-                        InstallButtonEnableFalse();
+                        InstallButtonEnableTrue();
                         return;
                     }
                 }
                 else
                 {
-                    InstallButtonEnableFalse();
+                    InstallButtonEnableTrue();
                     return;
                 }
 
                 serialPort1.PortName = com;
-                serialPort1.BaudRate = Int32.Parse("921600");
+                serialPort1.BaudRate = 921600;
                 serialPort1.DataBits = 8;
                 serialPort1.Parity = Parity.None;
                 serialPort1.StopBits = StopBits.One;
@@ -1795,27 +1795,27 @@ namespace BP_F400_PrinterDriver_Installer
                 serialPort1.WriteTimeout = 500;
             }
 
-            string CompletePinterName = "";
+            string CompletePrinterName = "";
 
             switch (InstallStyle)
             {
                 case 0:
                     //USB
-                    CompletePinterName = "BP-F400_" + listcomname + "(USB)";
+                    CompletePrinterName = "BP-F400_" + listcomname + "(USB)";
                     break;
                 case 1:
                     //bluetooth
-                    CompletePinterName = "BP-F400_" + listcomname + "(Bluetooth)";
+                    CompletePrinterName = "BP-F400_" + listcomname + "(Bluetooth)";
                     break;
                 case 2:
                     //ワイヤレス
                     if (WlanStyle == 0)
                     {
-                        CompletePinterName = "BP-F400_" + listcomname + "(AP)";
+                        CompletePrinterName = "BP-F400_" + listcomname + "(AP)";
                     }
                     else
                     {
-                        CompletePinterName = "BP-F400_" + listcomname + "(STA)";
+                        CompletePrinterName = "BP-F400_" + listcomname + "(STA)";
                     }
                     break;
 
@@ -1825,15 +1825,15 @@ namespace BP_F400_PrinterDriver_Installer
             // messages and the completion screen say "install".
             if (ActionType == 2)
             {
-                FixPrinterName = CompletePinterName;
-                if (!DigDevice(CompletePinterName))
+                FixPrinterName = CompletePrinterName;
+                if (!DigDevice(CompletePrinterName))
                 {
                     ActionType = 0;
                 }
             }
 
             //端末を複数台接続したくない場合は起動 端末が入っている
-            RemoveSameDevice(CompletePinterName);
+            RemoveSameDevice(CompletePrinterName);
 
             try
             {
@@ -1854,23 +1854,23 @@ namespace BP_F400_PrinterDriver_Installer
                 if (!System.IO.File.Exists(spath))
                 {
                     MessageBox.Show("インストールファイルが見つかりませんでした。インストールファイルを確認してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    InstallButtonEnableFalse();
+                    InstallButtonEnableTrue();
                     return;
                 }
 
                 //コマンドに渡す値の確認
-                if (ContainsShellMetaCharacter(CompletePinterName) || ContainsShellMetaCharacter(TCPPrinterIP) || ContainsShellMetaCharacter(com))
+                if (ContainsShellMetaCharacter(CompletePrinterName) || ContainsShellMetaCharacter(TCPPrinterIP) || ContainsShellMetaCharacter(com))
                 {
                     MessageBox.Show("デバイスとの接続を確認してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    InstallButtonEnableFalse();
+                    InstallButtonEnableTrue();
                     return;
                 }
 
-                string d = '"'.ToString();
+                string quote = '"'.ToString();
                 string str = "";
                 if (InstallStyle != 2)       //USB Bluetooth
                 {
-                    str = "rundll32 printui.dll,PrintUIEntry /if /b " + CompletePinterName + " /f " + d + spath + d + " /r " + com + ": /m " + d + "Canon Electronics BP-F400" + d;
+                    str = "rundll32 printui.dll,PrintUIEntry /if /b " + CompletePrinterName + " /f " + quote + spath + quote + " /r " + com + ": /m " + quote + "Canon Electronics BP-F400" + quote;
                 }
                 else
                 {
@@ -1900,20 +1900,19 @@ namespace BP_F400_PrinterDriver_Installer
                     catch (Exception)
                     {
                         MessageBox.Show("ポートが作成されませんでした", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        InstallButtonEnableFalse();
+                        InstallButtonEnableTrue();
                         return;
                     }
 
                     //ドライバのインストール
-                    string TCP = "TCP";
-                    str = "rundll32 printui.dll,PrintUIEntry /if /b " + CompletePinterName + " /r "
-                        + TCPPrinterIP + " /f " + d + spath + d + " /m " + d + "Canon Electronics BP-F400" + TCP + d;
+                    str = "rundll32 printui.dll,PrintUIEntry /if /b " + CompletePrinterName + " /r "
+                        + TCPPrinterIP + " /f " + quote + spath + quote + " /m " + quote + "Canon Electronics BP-F400TCP" + quote;
                 }
 
                 //ドライバのインストール
                 try
                 {
-                    InstallPrinterName = CompletePinterName;
+                    InstallPrinterName = CompletePrinterName;
                     System.Diagnostics.Process p = new System.Diagnostics.Process();
                     p.StartInfo.FileName = Environment.GetEnvironmentVariable("ComSpec");
                     p.StartInfo.UseShellExecute = true;
@@ -1937,7 +1936,7 @@ namespace BP_F400_PrinterDriver_Installer
                     {
                         MessageBox.Show(ex.Message);
                     }
-                    InstallButtonEnableFalse();
+                    InstallButtonEnableTrue();
                     return;
                 }
 
@@ -1979,15 +1978,14 @@ namespace BP_F400_PrinterDriver_Installer
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                InstallButtonEnableFalse();
+                InstallButtonEnableTrue();
             }
         }
 
         /// <summary>
-        /// Despite its name, this turns the install buttons back on so the user can retry after a
-        /// failure.
+        /// Turns the install buttons back on so the user can retry after a failure.
         /// </summary>
-        private void InstallButtonEnableFalse()
+        private void InstallButtonEnableTrue()
         {
             startInstall1.StartInstallmetroTile.Enabled = true;
             station1.WlanStationInstallmetroTile.Enabled = true;
@@ -2420,7 +2418,7 @@ namespace BP_F400_PrinterDriver_Installer
         /// reply.
         /// </summary>
         public byte SubCommand { get; set; }        //送信フレーム開始   送信と復帰でのコマンドのサブコマンドを保持するものとは一致しない
-        public byte Serialnumber { get; set; }      //常に0x00 indexはなくて良し
+        public byte SequenceNumber { get; set; }      //常に0x00 indexはなくて良し
         public byte Fixed { get; set; }             //常に0x00   システム予約
         public byte[] DataLong { get; set; }        //送信したデータのサイズが格納される場所
         public byte[] Data { get; set; }            //送信したいデータ
@@ -2432,7 +2430,7 @@ namespace BP_F400_PrinterDriver_Installer
         public byte Command_R { get; set; }           //受信フレームコマンド
 
         public byte SubCommand_R { get; set; }        //受信フレームのサブコマンド
-        public byte Serialnumber_R { get; set; }      //受信フレーム   常に0x00 index指定は意味をなさないので常に0
+        public byte SequenceNumber_R { get; set; }      //受信フレーム   常に0x00 index指定は意味をなさないので常に0
         public byte Fixed_R { get; set; }             //常に0x00   システム予約
 
         public byte[] DataLong_R { get; set; }        //受信レスポンスに対するデータファイル長   受信レスポンスに対するデータファイル長が格納される場所
@@ -2529,7 +2527,7 @@ namespace BP_F400_PrinterDriver_Installer
         }
 
         //送信データの作成
-        public byte[] CreateSendPacket(byte command, byte subcommand, byte serialnumber, byte datalong1, byte datalong2, byte[] data)
+        public byte[] CreateSendPacket(byte command, byte subcommand, byte sequencenumber, byte datalong1, byte datalong2, byte[] data)
         {
             int datalength = 0;
 
@@ -2549,7 +2547,7 @@ namespace BP_F400_PrinterDriver_Installer
             STX = 0x02;                 //2　常に0x02
             Command = command;
             SubCommand = subcommand;    //常に0x24
-            Serialnumber = serialnumber;//常に0x00
+            SequenceNumber = sequencenumber;//常に0x00
             Fixed = 0x00;               //常に0x00
             ETX = 0x03;                 //3　常に0x03
 
@@ -2562,32 +2560,32 @@ namespace BP_F400_PrinterDriver_Installer
             {
                 //dataを使わず送信する
                 //チェックサムを作る
-                CheckSum = CreateCheckSum(STX, Command, SubCommand, Serialnumber, Fixed, DataLong, ETX);
+                CheckSum = CreateCheckSum(STX, Command, SubCommand, SequenceNumber, Fixed, DataLong, ETX);
 
                 // With no payload, Data keeps whatever an earlier call stored. CreateData does not
                 // read it here, because the payload range is empty.
-                return CreateData(sendpacket, STX, Command, SubCommand, Serialnumber, Fixed, ETX, CheckSum, DataLong, Data) ;
+                return CreateData(sendpacket, STX, Command, SubCommand, SequenceNumber, Fixed, ETX, CheckSum, DataLong, Data) ;
             }
             //dataを使って送信する
             else
             {
-                CheckSum = CreateCheckSumForSetting(STX, Command, SubCommand, Serialnumber, Fixed, DataLong, ETX, Data);
+                CheckSum = CreateCheckSumForSetting(STX, Command, SubCommand, SequenceNumber, Fixed, DataLong, ETX, Data);
 
-                return CreateData(sendpacket, STX, Command, SubCommand, Serialnumber, Fixed, ETX, CheckSum, DataLong, Data);
+                return CreateData(sendpacket, STX, Command, SubCommand, SequenceNumber, Fixed, ETX, CheckSum, DataLong, Data);
             }
         }
 
         //データを使わない場合のチェックサム作製  
-        private byte CreateCheckSum(byte stx, byte command, byte subcommand, byte seralnumber, byte fixe, byte[] datalong, byte etx)
+        private byte CreateCheckSum(byte stx, byte command, byte subcommand, byte sequencenumber, byte fixe, byte[] datalong, byte etx)
         {
             // The checksum is the plain sum of every header and trailer byte, cut to its low byte.
             // For the read request built above: 0x02 + 0x01 + 0x24 + 0 + 0 + 0 + 0 + 0x03 = 0x2A,
             // so 0x2A is sent as the last byte.
-            return (byte)((stx + command + subcommand + seralnumber + fixe + datalong[0] + datalong[1] + etx) & 0xFF);
+            return (byte)((stx + command + subcommand + sequencenumber + fixe + datalong[0] + datalong[1] + etx) & 0xFF);
         }
 
         //送信するデータを作る
-        public byte[] CreateData(byte[] senddata, byte stx, byte command, byte subcommand, byte serialnumber, byte fixe, byte etx, byte checksum, byte[] datalong, byte[] data)
+        public byte[] CreateData(byte[] senddata, byte stx, byte command, byte subcommand, byte sequencenumber, byte fixe, byte etx, byte checksum, byte[] datalong, byte[] data)
         {
             //データを送る形式に変更可能
             for (int i = 0; i < senddata.Length; i++)
@@ -2606,7 +2604,7 @@ namespace BP_F400_PrinterDriver_Installer
                 }
                 else if (i == 3)
                 {
-                    senddata[i] = serialnumber;
+                    senddata[i] = sequencenumber;
                 }
                 else if (i == 4)
                 {
@@ -2641,11 +2639,11 @@ namespace BP_F400_PrinterDriver_Installer
         }
 
         //データを使う場合のチェックサム作製
-        private byte CreateCheckSumForSetting(byte stx, byte command, byte subcommand, byte seralnumber, byte fixe, byte[] datalong, byte etx, byte[] data)
+        private byte CreateCheckSumForSetting(byte stx, byte command, byte subcommand, byte sequencenumber, byte fixe, byte[] datalong, byte etx, byte[] data)
         {
             // The sum runs in an int and is masked only at the end, so carries from long payloads
             // are dropped in one step. For example, a sum of 0x1A3 becomes 0xA3.
-            int cs = stx + command + subcommand + seralnumber + fixe + datalong[0] + datalong[1] + etx;
+            int cs = stx + command + subcommand + sequencenumber + fixe + datalong[0] + datalong[1] + etx;
 
             //データを１バイト用だけ加算
             foreach (byte d in data)
@@ -2663,10 +2661,10 @@ namespace BP_F400_PrinterDriver_Installer
             int i = 0;
             int j = 0;
             // The first 9 payload bytes are treated as serial number text, and up to 7 more go
-            // into @sbyte. A payload longer than 16 bytes throws IndexOutOfRangeException, which
+            // into paddingbyte. A payload longer than 16 bytes throws IndexOutOfRangeException, which
             // the receive methods catch as a failed connection.
-            byte[] bbyte = new byte[9];                 //基本情報9バイトを格納するもの
-            byte[] @sbyte = new byte[7];                 //シリアル情報を格納するもの 作った配列size(int)+static(7byte)
+            byte[] serialbyte = new byte[9];                 //基本情報9バイトを格納するもの
+            byte[] paddingbyte = new byte[7];                 //シリアル情報を格納するもの 作った配列size(int)+static(7byte)
 
             //最初の９バイトと送られたデータのbyte数-9バイトをそれぞれ別の配列に格納。
             //シリアルナンバーは可変長bitなので状態で分ける必要がある
@@ -2675,26 +2673,26 @@ namespace BP_F400_PrinterDriver_Installer
                 //最初の９バイト
                 if (_i <= 8)
                 {
-                    bbyte[i] = data[_i];
+                    serialbyte[i] = data[_i];
                     i++;
                 }
                 else
                 {
-                    @sbyte[j] = data[_i];
+                    paddingbyte[j] = data[_i];
                     j++;
                 }
             }
 
-            string serial = System.Text.Encoding.ASCII.GetString(bbyte);
+            string serial = System.Text.Encoding.ASCII.GetString(serialbyte);
             SerialNumber = SerialGet(serial);
 
-            // Only the first 4 bytes of @sbyte are read, little-endian. Slots that did not arrive
+            // Only the first 4 bytes of paddingbyte are read, little-endian. Slots that did not arrive
             // stay 0; for example, 2 extra bytes 0x01 0x02 give 0x0201 = 513.
-            serialnumberpadding = BitConverter.ToInt32(@sbyte, 0);
+            serialnumberpadding = BitConverter.ToInt32(paddingbyte, 0);
         }
 
         //受信するデータを読む       
-        public void ReceiveData(byte[] sendpacket)
+        public void ReceiveData(byte[] receivepacket)
         {
             DataLong_R = new byte[2];
 
@@ -2702,32 +2700,32 @@ namespace BP_F400_PrinterDriver_Installer
             // rather than the fixed byte. Any reply shorter than 9 bytes throws, either here or in
             // GetData; every caller wraps this call in a try block and reports a failed
             // connection.
-            STX_R = sendpacket[0];
-            Command_R = sendpacket[1];
-            SubCommand_R = sendpacket[2];
-            Serialnumber_R = sendpacket[3];
-            Status = sendpacket[4];
-            DataLong_R[0] = sendpacket[5];
-            DataLong_R[1] = sendpacket[6];
-            Data_R = GetData(sendpacket);
-            ETX_R = sendpacket[sendpacket.Length - 2];
-            CheckSum_R = sendpacket[sendpacket.Length - 1];
+            STX_R = receivepacket[0];
+            Command_R = receivepacket[1];
+            SubCommand_R = receivepacket[2];
+            SequenceNumber_R = receivepacket[3];
+            Status = receivepacket[4];
+            DataLong_R[0] = receivepacket[5];
+            DataLong_R[1] = receivepacket[6];
+            Data_R = GetData(receivepacket);
+            ETX_R = receivepacket[receivepacket.Length - 2];
+            CheckSum_R = receivepacket[receivepacket.Length - 1];
         }
 
         //受信するデータを読む       
-        public byte[] GetData(byte[] sendpacket)
+        public byte[] GetData(byte[] receivepacket)
         {
             // The payload is everything between the 7-byte header and the 2-byte trailer. For
             // example, a 20-byte reply gives bytes 7..17, which is 11 bytes.
-            byte[] receivedata = new byte[sendpacket.Length - 9];
+            byte[] receivedata = new byte[receivepacket.Length - 9];
             int rcnt = 0;
-            for (int i = 0; i <= sendpacket.Length; i++)
+            for (int i = 0; i <= receivepacket.Length; i++)
             {
                 // The loop bound runs one past the end, but this range test stops at Length-3, so
                 // indices past the end are never read.
-                if (i >= 7 && i <= sendpacket.Length - 3)
+                if (i >= 7 && i <= receivepacket.Length - 3)
                 {
-                    receivedata[rcnt] = sendpacket[i];
+                    receivedata[rcnt] = receivepacket[i];
                     rcnt++;
                 }
             }

@@ -57,14 +57,12 @@ namespace BP_F400_PrinterDriver_Installer
 
         private void StationCablemetroRadioButton_CheckedChanged(object sender, System.EventArgs e)
         {
-            // This call resolves to the one-argument overload below. The shared name only compiles
-            // because the parameter counts differ.
-            this.StationCablemetroRadioButton_CheckedChanged(e);
+            this.StationCablemetroRadioButtonCheckedChanged(e);
         }
-        public event System.EventHandler StationCablemetroRadioButton_CheckedChange;
-        protected virtual void StationCablemetroRadioButton_CheckedChanged(System.EventArgs e)
+        public event System.EventHandler StationCablemetroRadioButtonCheckedChange;
+        protected virtual void StationCablemetroRadioButtonCheckedChanged(System.EventArgs e)
         {
-            EventHandler handler = StationCablemetroRadioButton_CheckedChange;
+            EventHandler handler = StationCablemetroRadioButtonCheckedChange;
             if (handler != null)
                 handler(this, e);
         }
