@@ -754,7 +754,7 @@ namespace BP_F400_PrinterDriver_Installer
             //正規表現
             Regex regCom = new Regex("(COM[1-9][0-9]?[0-9]?)");
             Regex regComName = new Regex("USB シリアル デバイス");
-            Regex regcomNameMiss = new Regex("Mobile Printer");
+            Regex regMobilePrinter = new Regex("Mobile Printer");
             ManagementClass mc = new ManagementClass("Win32_PnPEntity");
 
             foreach (ManagementObject mo in mc.GetInstances())
@@ -774,7 +774,7 @@ namespace BP_F400_PrinterDriver_Installer
                             Names.Add(DeviceName);
                         }
                         // A device matching both patterns is added twice.
-                        if (regcomNameMiss.IsMatch(DeviceName))
+                        if (regMobilePrinter.IsMatch(DeviceName))
                         {
                             Names.Add(DeviceName);
                         }
