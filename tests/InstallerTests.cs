@@ -213,7 +213,7 @@ namespace Tests
                 action.SelectActionUninstallRadioButton.Checked = true;
                 InstallerRun.Click(action.SelectActionNextmetroTile);
                 UnInstallSelect uninstall = run.Get<UnInstallSelect>("unInstallSelect1");
-                uninstall.SelectActionUninstallRadioButton.Checked = true;
+                uninstall.ListUnInstallRadioButton.Checked = true;
                 InstallerRun.Click(uninstall.SelectActionNextmetroTile);
                 PrinterSelect select = run.Get<PrinterSelect>("printerSelect1");
                 select.PrinterSelectmetroComboBox.SelectedIndex = -1;
@@ -347,7 +347,7 @@ namespace Tests
                 action.SelectActionUninstallRadioButton.Checked = true;
                 InstallerRun.Click(action.SelectActionNextmetroTile);
                 UnInstallSelect uninstall = run.Get<UnInstallSelect>("unInstallSelect1");
-                uninstall.SelectActionUninstallRadioButton.Checked = true;
+                uninstall.ListUnInstallRadioButton.Checked = true;
                 InstallerRun.Click(uninstall.SelectActionNextmetroTile);
                 run.Get<PrinterSelect>("printerSelect1").PrinterSelectmetroComboBox.SelectedIndex = 0;
                 InstallerRun.Click(run.Get<PrinterSelect>("printerSelect1").PrinterSelectNextmetroTile);

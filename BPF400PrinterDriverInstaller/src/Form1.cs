@@ -112,8 +112,8 @@ namespace BP_F400_PrinterDriver_Installer
             //リストからアンインストールパネルのボタンイベント=========
             unInstallSelect1.SelectActionNextmetroTileClick += new EventHandler(unInstallSelect1_SelectActionNextmetroTileClick);
             unInstallSelect1.BackmetroTileClick += new EventHandler(unInstallSelect1_BackmetroTileClick);
-            unInstallSelect1.SelectActionInstallButtonCheckedChange += new EventHandler(unInstallSelect1_SelectActionInstallButtonCheckedChange);
-            unInstallSelect1.SelectActionUninstallRadioButtonCheckedChange += new EventHandler(unInstallSelect1_SelectActionUninstallRadioButtonCheckedChange);
+            unInstallSelect1.AllUnInstallRadioButtonCheckedChange += new EventHandler(unInstallSelect1_AllUnInstallRadioButtonCheckedChange);
+            unInstallSelect1.ListUnInstallRadioButtonCheckedChange += new EventHandler(unInstallSelect1_ListUnInstallRadioButtonCheckedChange);
         }
 
         public void ConnectUIReset()
@@ -324,7 +324,7 @@ namespace BP_F400_PrinterDriver_Installer
         {
             normalUnInstall1.Visible = false;
             unInstallSelect1.Visible = true;
-            unInstallSelect1.SelectActionInstallButton.Checked = true;
+            unInstallSelect1.AllUnInstallRadioButton.Checked = true;
         }
 
         private void normalUnInstall1_PrinterSelectBackmetroTileClick(object sender, EventArgs e)
@@ -346,12 +346,12 @@ namespace BP_F400_PrinterDriver_Installer
         {
             ShowUnInstallKindView();
         }
-        private void unInstallSelect1_SelectActionInstallButtonCheckedChange(object sender, EventArgs e)
+        private void unInstallSelect1_AllUnInstallRadioButtonCheckedChange(object sender, EventArgs e)
         {
             UnInstallRadioButtonChange();
         }
 
-        private void unInstallSelect1_SelectActionUninstallRadioButtonCheckedChange(object sender, EventArgs e)
+        private void unInstallSelect1_ListUnInstallRadioButtonCheckedChange(object sender, EventArgs e)
         {
             UnInstallRadioButtonChange();
         }
@@ -442,11 +442,11 @@ namespace BP_F400_PrinterDriver_Installer
 
         public void UnInstallRadioButtonChange()
         {
-            if (unInstallSelect1.SelectActionInstallButton.Checked)
+            if (unInstallSelect1.AllUnInstallRadioButton.Checked)
             {
                 UnInstallType = 0;
             }
-            else if (unInstallSelect1.SelectActionUninstallRadioButton.Checked)
+            else if (unInstallSelect1.ListUnInstallRadioButton.Checked)
             {
                 UnInstallType = 1;
             }
@@ -585,7 +585,7 @@ namespace BP_F400_PrinterDriver_Installer
                     normalUnInstall1.Visible = false;
                     unInstallSelect1.Visible = true;
 
-                    unInstallSelect1.SelectActionInstallButton.Checked = true;
+                    unInstallSelect1.AllUnInstallRadioButton.Checked = true;
                     ChangeUnInstall();
                     break;
                 case 2:

@@ -29,8 +29,8 @@ namespace BP_F400_PrinterDriver_Installer
         private void InitializeComponent()
         {
             this.UnInstallgroupBox = new System.Windows.Forms.GroupBox();
-            this.SelectActionInstallButton = new MetroFramework.Controls.MetroRadioButton();
-            this.SelectActionUninstallRadioButton = new MetroFramework.Controls.MetroRadioButton();
+            this.AllUnInstallRadioButton = new MetroFramework.Controls.MetroRadioButton();
+            this.ListUnInstallRadioButton = new MetroFramework.Controls.MetroRadioButton();
             this.SelectActionNextmetroTile = new MetroFramework.Controls.MetroTile();
             this.BackmetroTile = new MetroFramework.Controls.MetroTile();
             this.UnInstallgroupBox.SuspendLayout();
@@ -38,8 +38,8 @@ namespace BP_F400_PrinterDriver_Installer
             // 
             // UnInstallgroupBox
             // 
-            this.UnInstallgroupBox.Controls.Add(this.SelectActionInstallButton);
-            this.UnInstallgroupBox.Controls.Add(this.SelectActionUninstallRadioButton);
+            this.UnInstallgroupBox.Controls.Add(this.AllUnInstallRadioButton);
+            this.UnInstallgroupBox.Controls.Add(this.ListUnInstallRadioButton);
             this.UnInstallgroupBox.ForeColor = System.Drawing.SystemColors.Control;
             this.UnInstallgroupBox.Location = new System.Drawing.Point(26, 7);
             this.UnInstallgroupBox.Name = "UnInstallgroupBox";
@@ -48,33 +48,33 @@ namespace BP_F400_PrinterDriver_Installer
             this.UnInstallgroupBox.TabStop = false;
             this.UnInstallgroupBox.Text = "デバイスの削除の方法を選択してください";
             // 
-            // SelectActionInstallButton
+            // AllUnInstallRadioButton
             // 
-            this.SelectActionInstallButton.AutoSize = true;
-            this.SelectActionInstallButton.Location = new System.Drawing.Point(6, 16);
-            this.SelectActionInstallButton.Name = "SelectActionInstallButton";
-            this.SelectActionInstallButton.Size = new System.Drawing.Size(200, 15);
-            this.SelectActionInstallButton.Style = MetroFramework.MetroColorStyle.Green;
-            this.SelectActionInstallButton.TabIndex = 2;
-            this.SelectActionInstallButton.Text = "すべてのデバイスを削除";
-            this.SelectActionInstallButton.UseCustomBackColor = true;
-            this.SelectActionInstallButton.UseCustomForeColor = true;
-            this.SelectActionInstallButton.UseSelectable = true;
-            this.SelectActionInstallButton.CheckedChanged += new System.EventHandler(this.SelectActionInstallButton_CheckedChanged);
+            this.AllUnInstallRadioButton.AutoSize = true;
+            this.AllUnInstallRadioButton.Location = new System.Drawing.Point(6, 16);
+            this.AllUnInstallRadioButton.Name = "AllUnInstallRadioButton";
+            this.AllUnInstallRadioButton.Size = new System.Drawing.Size(200, 15);
+            this.AllUnInstallRadioButton.Style = MetroFramework.MetroColorStyle.Green;
+            this.AllUnInstallRadioButton.TabIndex = 2;
+            this.AllUnInstallRadioButton.Text = "すべてのデバイスを削除";
+            this.AllUnInstallRadioButton.UseCustomBackColor = true;
+            this.AllUnInstallRadioButton.UseCustomForeColor = true;
+            this.AllUnInstallRadioButton.UseSelectable = true;
+            this.AllUnInstallRadioButton.CheckedChanged += new System.EventHandler(this.AllUnInstallRadioButton_CheckedChanged);
             // 
-            // SelectActionUninstallRadioButton
+            // ListUnInstallRadioButton
             // 
-            this.SelectActionUninstallRadioButton.AutoSize = true;
-            this.SelectActionUninstallRadioButton.Location = new System.Drawing.Point(6, 35);
-            this.SelectActionUninstallRadioButton.Name = "SelectActionUninstallRadioButton";
-            this.SelectActionUninstallRadioButton.Size = new System.Drawing.Size(200, 15);
-            this.SelectActionUninstallRadioButton.Style = MetroFramework.MetroColorStyle.Green;
-            this.SelectActionUninstallRadioButton.TabIndex = 3;
-            this.SelectActionUninstallRadioButton.Text = "一覧から選択したデバイスを削除";
-            this.SelectActionUninstallRadioButton.UseCustomBackColor = true;
-            this.SelectActionUninstallRadioButton.UseCustomForeColor = true;
-            this.SelectActionUninstallRadioButton.UseSelectable = true;
-            this.SelectActionUninstallRadioButton.CheckedChanged += new System.EventHandler(this.SelectActionUninstallRadioButton_CheckedChanged);
+            this.ListUnInstallRadioButton.AutoSize = true;
+            this.ListUnInstallRadioButton.Location = new System.Drawing.Point(6, 35);
+            this.ListUnInstallRadioButton.Name = "ListUnInstallRadioButton";
+            this.ListUnInstallRadioButton.Size = new System.Drawing.Size(200, 15);
+            this.ListUnInstallRadioButton.Style = MetroFramework.MetroColorStyle.Green;
+            this.ListUnInstallRadioButton.TabIndex = 3;
+            this.ListUnInstallRadioButton.Text = "一覧から選択したデバイスを削除";
+            this.ListUnInstallRadioButton.UseCustomBackColor = true;
+            this.ListUnInstallRadioButton.UseCustomForeColor = true;
+            this.ListUnInstallRadioButton.UseSelectable = true;
+            this.ListUnInstallRadioButton.CheckedChanged += new System.EventHandler(this.ListUnInstallRadioButton_CheckedChanged);
             // 
             // SelectActionNextmetroTile
             // 
@@ -118,8 +118,8 @@ namespace BP_F400_PrinterDriver_Installer
 
         #endregion
         public System.Windows.Forms.GroupBox UnInstallgroupBox;
-        public MetroFramework.Controls.MetroRadioButton SelectActionInstallButton;
-        public MetroFramework.Controls.MetroRadioButton SelectActionUninstallRadioButton;
+        public MetroFramework.Controls.MetroRadioButton AllUnInstallRadioButton;
+        public MetroFramework.Controls.MetroRadioButton ListUnInstallRadioButton;
         public MetroFramework.Controls.MetroTile SelectActionNextmetroTile;
         public MetroFramework.Controls.MetroTile BackmetroTile;
     }

@@ -18,18 +18,18 @@ namespace BP_F400_PrinterDriver_Installer
         /// すべて削除のラジオボタン
         /// </summary>
         #region
-        public event EventHandler SelectActionInstallButtonCheckedChange;
-        protected virtual void SelectActionInstallButtonCheckedChanged(EventArgs e)
+        public event EventHandler AllUnInstallRadioButtonCheckedChange;
+        protected virtual void AllUnInstallRadioButtonCheckedChanged(EventArgs e)
         {
-            var clickEvent = SelectActionInstallButtonCheckedChange;
+            var clickEvent = AllUnInstallRadioButtonCheckedChange;
             if (clickEvent != null)
             {
                 clickEvent(this, e);
             }
         }
-        private void SelectActionInstallButton_CheckedChanged(object sender, EventArgs e)
+        private void AllUnInstallRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            SelectActionInstallButtonCheckedChanged(e);
+            AllUnInstallRadioButtonCheckedChanged(e);
         }
         #endregion
         //*******************************************************
@@ -37,18 +37,18 @@ namespace BP_F400_PrinterDriver_Installer
         /// 一覧から削除のラジオボタン
         /// </summary>
         #region
-        public event EventHandler SelectActionUninstallRadioButtonCheckedChange;
-        protected virtual void SelectActionUninstallRadioButtonCheckedChanged(EventArgs e)
+        public event EventHandler ListUnInstallRadioButtonCheckedChange;
+        protected virtual void ListUnInstallRadioButtonCheckedChanged(EventArgs e)
         {
-            var clickEvent = SelectActionUninstallRadioButtonCheckedChange;
+            var clickEvent = ListUnInstallRadioButtonCheckedChange;
             if (clickEvent != null)
             {
                 clickEvent(this, e);
             }
         }
-        private void SelectActionUninstallRadioButton_CheckedChanged(object sender, EventArgs e)
+        private void ListUnInstallRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            SelectActionUninstallRadioButtonCheckedChanged(e);
+            ListUnInstallRadioButtonCheckedChanged(e);
         }
         #endregion
         //*******************************************************
