@@ -1050,7 +1050,7 @@ namespace PrinterControl
             this.WlanSettingtabPage.Size = new System.Drawing.Size(394, 394);
             this.WlanSettingtabPage.TabIndex = 0;
             this.WlanSettingtabPage.Text = "無線LAN設定";
-            this.WlanSettingtabPage.Click += new System.EventHandler(this.tabPage1_Click);
+            this.WlanSettingtabPage.Click += new System.EventHandler(this.WlanSettingtabPage_Click);
             // 
             // WPSConfigComboBox1
             // 

@@ -221,7 +221,7 @@ namespace PrinterControl
         {
         }
 
-        private void tabPage1_Click(object sender, EventArgs e)
+        private void WlanSettingtabPage_Click(object sender, EventArgs e)
         {
 
         }

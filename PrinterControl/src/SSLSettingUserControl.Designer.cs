@@ -584,7 +584,7 @@ namespace PrinterControl
             this.GetCurrentSSLValueButton.TabIndex = 6;
             this.GetCurrentSSLValueButton.Text = "キャンセル";
             this.GetCurrentSSLValueButton.UseVisualStyleBackColor = true;
-            this.GetCurrentSSLValueButton.Click += new System.EventHandler(this.GetCurrentSSLValueButton_Click_1);
+            this.GetCurrentSSLValueButton.Click += new System.EventHandler(this.GetCurrentSSLValueButton_Click);
             // 
             // SSLSettingUserControl
             // 

@@ -482,7 +482,7 @@ namespace PrinterControl
             handler?.Invoke(this, e);
         }
 
-        private void GetCurrentSSLValueButton_Click_1(object sender, EventArgs e)
+        private void GetCurrentSSLValueButton_Click(object sender, EventArgs e)
         {
             // Restores the controls from the Terminal passed to GetCurrentValue, which discards
             // unsaved edits.

@@ -936,7 +936,7 @@ namespace PrinterControl
             this.tabPageLED.Size = new System.Drawing.Size(400, 396);
             this.tabPageLED.TabIndex = 0;
             this.tabPageLED.Text = "LEDテスト";
-            this.tabPageLED.Click += new System.EventHandler(this.tabPage1_Click);
+            this.tabPageLED.Click += new System.EventHandler(this.tabPageLED_Click);
             // 
             // label2
             // 

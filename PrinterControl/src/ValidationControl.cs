@@ -688,7 +688,7 @@ namespace PrinterControl
 
 
 
-        private void tabPage1_Click(object sender, EventArgs e)
+        private void tabPageLED_Click(object sender, EventArgs e)
         {
 
         }
