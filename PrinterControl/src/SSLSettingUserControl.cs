@@ -387,7 +387,7 @@ namespace PrinterControl
                     FlashWriteButtonChanged(e);
             }
         }
-        private bool SelectFlashFile(bool issercretkey)
+        private bool SelectFlashFile(bool issecretkey)
         {
             System.Windows.Forms.OpenFileDialog fileDialog = new System.Windows.Forms.OpenFileDialog();
             fileDialog.Filter = @"binファイル(*.bin;*.bin)|*.bin;*.|すべてのファイル(*.*)|*.*";
@@ -399,7 +399,7 @@ namespace PrinterControl
             fileDialog.Title = "書き込みフラッシュ選択";
             if (fileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                if (issercretkey)
+                if (issecretkey)
                 {
                     SecretKeyFilemetroComboBox.Items.Clear();
                     SecretKeyFilemetroComboBox.Items.Add(fileDialog.FileName);
@@ -434,7 +434,7 @@ namespace PrinterControl
         /// destination. Passing true records it in the secret-key list, false in the
         /// self-verification list.
         /// </summary>
-        private bool CreateNewBinFile(bool issercretkey)
+        private bool CreateNewBinFile(bool issecretkey)
         {
             System.Windows.Forms.SaveFileDialog fileDialog = new System.Windows.Forms.SaveFileDialog();
             //既定のファイル名
@@ -449,7 +449,7 @@ namespace PrinterControl
             if (fileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 //選択されたファイル名を表示する
-                if (issercretkey)
+                if (issecretkey)
                 {
                     SecretKeyFilemetroComboBox.Items.Clear();
                     SecretKeyFilemetroComboBox.Items.Add(fileDialog.FileName);
